@@ -1,0 +1,12 @@
+namespace FormsVideoLibrary
+{
+    /// <summary>
+    /// NotReady is first, so it is the default value.
+    /// </summary>
+    public enum VideoStatus
+    {
+        NotReady,
+        Playing,
+        Paused
+    }
+}

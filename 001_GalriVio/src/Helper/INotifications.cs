@@ -1,0 +1,10 @@
+namespace GalriVio.Helper
+{
+    /// <summary>
+    /// Platform code gives the Firebase instance id.
+    /// </summary>
+    public interface INotifications
+    {
+        string GetFireBaseInstanceId();
+    }
+}
