@@ -1384,10 +1384,19 @@ namespace ToplantiServiceLib {
         }
         
         private static System.ServiceModel.Channels.Binding GetDefaultBinding() {
-            return ToplantiServiceClient.GetBindingForEndpoint(EndpointConfiguration.BasicHttpsBinding_IToplantiService);
+            System.ServiceModel.Channels.Binding binding = ToplantiServiceClient.GetBindingForEndpoint(EndpointConfiguration.BasicHttpsBinding_IToplantiService);
+            if (GetDefaultEndpointAddress().Uri.Scheme == System.Uri.UriSchemeHttp) {
+                ((System.ServiceModel.BasicHttpBinding)(binding)).Security.Mode = System.ServiceModel.BasicHttpSecurityMode.None;
+            }
+            return binding;
         }
         
         private static System.ServiceModel.EndpointAddress GetDefaultEndpointAddress() {
+            // The setting TOPLANTI_SERVICE_URL, when given, names the service address.
+            string configured = System.Environment.GetEnvironmentVariable("TOPLANTI_SERVICE_URL");
+            if (!string.IsNullOrEmpty(configured)) {
+                return new System.ServiceModel.EndpointAddress(configured);
+            }
             return ToplantiServiceClient.GetEndpointAddress(EndpointConfiguration.BasicHttpsBinding_IToplantiService);
         }
         
@@ -1779,7 +1788,7 @@ namespace ToplantiServiceLib {
                 }
             }
             
-            public ServiceResult KullaniciRolleriKaydet(System.Guid[] roleIDs, System.Guid kullaniciID) {
+            public ServiceResult KullaniciRolleriKaydet(System.Nullable<System.Guid>[] roleIDs, System.Guid kullaniciID) {
                 try {
                     object[] _args = new object[2];
                     _args[0] = roleIDs;
@@ -1853,10 +1862,11 @@ namespace ToplantiServiceLib {
                 }
             }
             
-            public ToplantiSaveResult SaveToplantiUcretleri(ToplantiSaveRequest request) {
+            public ToplantiSaveResult SaveToplantiUcretleri(System.Nullable<System.Guid> ToplantiId, System.Nullable<System.Guid> FirmaId) {
                 try {
-                    object[] _args = new object[1];
-                    _args[0] = request;
+                    object[] _args = new object[2];
+                    _args[0] = ToplantiId;
+                    _args[1] = FirmaId;
                     System.IAsyncResult _result = base.BeginInvoke("SaveToplantiUcretleri", _args, null, null);
                     return ((ToplantiSaveResult)(base.EndInvoke("SaveToplantiUcretleri", _args, _result)));
                 }
@@ -2196,7 +2206,7 @@ namespace ToplantiServiceLib {
                 }
             }
             
-            public FirmaYayinOdalariServiceModel[] GetFirmaYayinOdalari(System.Guid FirmaID, bool Kullaniliyormu) {
+            public FirmaYayinOdalariServiceModel[] GetFirmaYayinOdalari(System.Guid FirmaID, System.Nullable<bool> Kullaniliyormu) {
                 try {
                     object[] _args = new object[2];
                     _args[0] = FirmaID;

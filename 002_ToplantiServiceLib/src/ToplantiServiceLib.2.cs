@@ -76,6 +76,9 @@ namespace ToplantiServiceLib {
 
         [EnumMemberAttribute()]
         Delete = 3,
+
+        [EnumMemberAttribute()]
+        DavetBilgisiGetir = 4,
     }
 
     [GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1")]
@@ -90,6 +93,14 @@ namespace ToplantiServiceLib {
 
         [EnumMemberAttribute()]
         Diğer = 3,
+
+        [EnumMemberAttribute()]
+        AktifToplantilar = 4,
+
+        // The app's names for the meeting kinds above: they travel as those members.
+        FirmaToplantıları = BilimselToplanti,
+
+        SirketIciToplantilar = ÜrünTanıtımToplantısı,
     }
 }
 
