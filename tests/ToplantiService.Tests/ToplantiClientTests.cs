@@ -5,7 +5,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-namespace Tests
+namespace ToplantiService.Tests
 {
     public class ToplantiClientTests
     {
