@@ -1401,6 +1401,9 @@ namespace ToplantiServiceLib {
         }
         
         protected override IToplantiService CreateChannel() {
+            if (!base.Endpoint.EndpointBehaviors.Contains(typeof(AsyncPatternBehavior))) {
+                base.Endpoint.EndpointBehaviors.Add(new AsyncPatternBehavior());
+            }
             return new ToplantiServiceClientChannel(this);
         }
         
