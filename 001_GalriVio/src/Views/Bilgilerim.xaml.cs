@@ -335,7 +335,7 @@ namespace GalriVio.Views
             }
             if (App.SaglikTesisleri == null || App.SaglikTesisleri.Count == 0)
             {
-                App.SaglikTesisleri = sm.GetSaglikTesisleri((ServiceEnumKurumTur)13).ToList();
+                App.SaglikTesisleri = sm.GetSaglikTesisleri((ServiceEnumKurumTur)13, "").ToList();
             }
 
             //Ülkeler
@@ -1064,6 +1064,10 @@ namespace GalriVio.Views
             App.DoktormuBasvurusuModel = null;
             DisplayAlert("Üzgünüz", "Bir hata ile karşılaştık :(", "Tamam");
             return false;
+        }
+        private void DoktorlukBasvurusuClicked(object sender, EventArgs e)
+        {
+            DoktorlukBasvurusu();
         }
         public void SaveInfo()
         {

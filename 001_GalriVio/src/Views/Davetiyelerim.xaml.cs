@@ -177,7 +177,7 @@ namespace GalriVio.Views
                     break;
             }
 
-            Navigation.PushAsync(new Selected(item, IslemTuru, SecilenDavet: SecilenDavet));
+            Navigation.PushAsync(new Selected(item, IslemTuru, SecilenDavetli: SecilenDavet));
         }
 
         public ICommand Refresh

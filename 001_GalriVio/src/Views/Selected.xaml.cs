@@ -908,6 +908,7 @@ namespace GalriVio.Views
                 });
                 if (sonucModel.Code == 1)
                 {
+                    App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
                     FavSelectedImage.Source = ImageSource.FromFile("NotFilledStarWhite.png");
                     DependencyService.Get<IMessage>().ShortAlert("Toplantı Favorilerinizden Çıkarıldı.");
                     AddFavButton.Text = "Favorilerime Ekle";
@@ -925,6 +926,7 @@ namespace GalriVio.Views
                 });
                 if (sonucModel.Code == 1)
                 {
+                    App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
                     FavSelectedImage.Source = ImageSource.FromFile("FilledStarWhite.png");
                     AddFavButton.Text = "Favorilerimden Çıkar";
                     DependencyService.Get<IMessage>().ShortAlert("Tebrikler! Favorilerinize Toplantı Eklediniz.");
