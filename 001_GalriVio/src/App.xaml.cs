@@ -189,7 +189,7 @@ namespace GalriVio
         public static async void AskQuitApp()
         {
             if (await Current.MainPage.DisplayAlert("Çıkış", "Uygulamadan çıkmak istiyor musunuz?", "Evet", "Hayır"))
-                Environment.Exit(0);
+                Current.Quit();
         }
 
         /// <summary>
