@@ -15,6 +15,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using GalriVio.Helper;
+using Plugin.FirebasePushNotification;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -64,8 +65,8 @@ namespace GalriVio.Headless
         public static IReadOnlyList<Exception> Errors => Invoke(() => errors.ToArray());
 
         /// <summary>
-        /// Sets Xamarin.Forms up once per process; every call chooses the data folder (database and
-        /// instance id; by default the user's local data folder) and clears the logs.
+        /// Sets Xamarin.Forms up once per process; every call chooses the data folder (database,
+        /// instance id and push topics; by default the user's local data folder) and clears the logs.
         /// </summary>
         public static void Start(string dataFolder = null)
         {
@@ -79,6 +80,7 @@ namespace GalriVio.Headless
             }
             DataFolder = dataFolder ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalriVio");
             Directory.CreateDirectory(DataFolder);
+            FirebasePushNotificationManager.Initialize(DataFolder);
             Invoke(() =>
             {
                 alerts.Clear(); answers.Clear(); toasts.Clear(); openedUris.Clear(); errors.Clear();

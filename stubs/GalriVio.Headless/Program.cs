@@ -4,7 +4,7 @@
 //   N text     types text into entry N, or sets date picker N (yyyy-MM-dd)
 //   N index    picks item index of picker N
 //   back       the back button;  (empty line) shows the screen again;  quit  ends
-// An optional argument names the data folder (the database and the instance id).
+// An optional argument names the data folder (the database, the instance id and the push topics).
 using System;
 using System.Linq;
 using System.Text;

@@ -1,8 +1,12 @@
 // Stand-in for the Firebase push notification plugin (Plugin.FirebasePushNotification), which needs
-// Firebase and a phone. It keeps the subscribed topics in memory, and OpenNotification raises
-// OnNotificationOpened as a tapped notification would. Only the members GalriVio calls are here.
+// Firebase and a phone. It keeps the subscribed topics in a file in the folder the phone gives to
+// Initialize, so that they last across restarts as the plugin's do (it keeps them in the phone's
+// preferences), and OpenNotification raises OnNotificationOpened as a tapped notification would.
+// Only the members GalriVio calls are here, and Initialize, which the phone calls.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 
 namespace Plugin.FirebasePushNotification
 {
@@ -13,24 +17,35 @@ namespace Plugin.FirebasePushNotification
 
     public class FirebasePushNotificationManager
     {
-        readonly List<string> topics = new List<string>();
+        static readonly object gate = new object();
+        static string topicsFile;
+
+        /// <summary>
+        /// Called by the phone at start, as the platform head initializes the plugin: the topics are
+        /// kept in this folder, one a line.
+        /// </summary>
+        public static void Initialize(string dataFolder)
+        {
+            lock (gate)
+                topicsFile = Path.Combine(dataFolder, "push-topics");
+        }
 
         public string[] SubscribedTopics
         {
-            get { lock (topics) return topics.ToArray(); }
+            get { lock (gate) return File.Exists(topicsFile) ? File.ReadAllLines(topicsFile) : new string[0]; }
         }
 
         public void Subscribe(string topic)
         {
-            lock (topics)
-                if (!topics.Contains(topic))
-                    topics.Add(topic);
+            lock (gate)
+                if (!SubscribedTopics.Contains(topic))
+                    File.AppendAllLines(topicsFile, new[] { topic });
         }
 
         public void Unsubscribe(string topic)
         {
-            lock (topics)
-                topics.Remove(topic);
+            lock (gate)
+                File.WriteAllLines(topicsFile, SubscribedTopics.Where(t => t != topic).ToArray());
         }
 
         public event EventHandler<FirebasePushNotificationResponseEventArgs> OnNotificationOpened;
