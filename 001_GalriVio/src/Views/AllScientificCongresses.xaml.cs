@@ -641,6 +641,9 @@ namespace GalriVio.Views
                 // The star's current size stands in for the favourite state. P[4] means not a
                 // favourite and P[5] means a favourite, so SetCell and AddCell must keep using
                 // exactly these two sizes.
+                // SetCell may have reused this cell for another meeting, so the meeting is found
+                // again by the shown title, as the cell tap does.
+                tsm = AllCongress.Find(T => T.ToplantiAdi.Equals(CongressTitle.Text));
                 if (FavImage.WidthRequest == P[4])
                 {
                     FavImage.WidthRequest = P[5];
@@ -876,10 +879,11 @@ namespace GalriVio.Views
             for (int i = 0; i < AllCongress.Count; i++)
             {
                 // Each country appears once. Türkiye/Turkey is inserted at index 1, directly under
-                // the prompt, so it is listed first.
+                // the prompt, so it is listed first. The name is compared trimmed, because
+                // UlkelerOptionNameArrangeForFilters has appended a space to it.
                 if (!CountryPicker.Items.Contains(AllCongress[i].Ulkeler.OptionName) && AllCongress[i].Ulkeler != null)
                 {
-                    if (AllCongress[i].Ulkeler.OptionName.ToLower().Equals("türkiye") || AllCongress[i].Ulkeler.OptionName.ToLower().Equals("turkey"))
+                    if (AllCongress[i].Ulkeler.OptionName.Trim().ToLower().Equals("türkiye") || AllCongress[i].Ulkeler.OptionName.Trim().ToLower().Equals("turkey"))
                     {
                         CountryPicker.Items.Insert(1, AllCongress[i].Ulkeler.OptionName);
                     }
