@@ -45,7 +45,7 @@ namespace GalriVio.Tests
         /// <summary>Logs the seeded member in without automatic login and opens the meeting list.</summary>
         protected void LogInToMeetings()
         {
-            LogIn(Email, Password, "Şimdi Değil", "Şimdi Değil");
+            LogIn(Email, Password, "Şimdi Değil");
             Assert.True(HeadlessPlatform.WaitUntil(() => Shown<GeneralOptions>() != null, TimeSpan.FromSeconds(10)), Screen.Render());
         }
 

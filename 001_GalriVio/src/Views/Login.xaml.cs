@@ -196,7 +196,7 @@ namespace GalriVio.Views
             string SMMUyruk = "";
             string SMMPasaportNo = "";
 
-            if (LoginedMemberDetails.SMMUnvani.HasValue) { UnvanSelectedIndex = App.Unvanlar.FindIndex(p => p.LookupID.Equals(LoginedMemberDetails.SMMUnvani)); }
+            if (LoginedMemberDetails.SMMUnvani.HasValue) { UnvanSelectedIndex = App.Unvanlar.FindIndex(p => p.LookupID == LoginedMemberDetails.SMMUnvani); }
             if (!String.IsNullOrEmpty(LoginedMemberDetails.SMMAdi)) { SMMAdi = LoginedMemberDetails.SMMAdi.Trim(); }
             if (!String.IsNullOrEmpty(LoginedMemberDetails.SMMSoyadi)) { SMMSoyadi = LoginedMemberDetails.SMMSoyadi.Trim(); }
             if (!String.IsNullOrEmpty(LoginedMemberDetails.SMMCepTelefon)) { SMMGSM = LoginedMemberDetails.SMMCepTelefon.Trim(); }
