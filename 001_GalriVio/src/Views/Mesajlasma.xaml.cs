@@ -213,6 +213,7 @@ namespace GalriVio.Views
             if (SubscribeResults.Code == 1)
             {
                 SentMessage = MesajBalonuEkle(KullaniciAdi, MessageText, DateTime.Now, true);
+                MesajIDs.Add(MessageObject.MesajID);
 
             }
             else
