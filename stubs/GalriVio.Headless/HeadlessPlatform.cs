@@ -116,7 +116,14 @@ namespace GalriVio.Headless
         /// <summary>Creates the app on the UI thread and starts it as the platform does.</summary>
         public static Application Launch(Func<Application> create)
         {
-            var app = Invoke(() => { var a = create(); a.SendStart(); return a; });
+            var app = Invoke(() =>
+            {
+                run = new AppRun();
+                SynchronizationContext.SetSynchronizationContext(run);
+                var a = create();
+                a.SendStart();
+                return a;
+            });
             Settle();
             return app;
         }
@@ -271,6 +278,23 @@ namespace GalriVio.Headless
         {
             Console.Error.WriteLine("[error] " + e);
             errors.Add(e);
+        }
+
+        static AppRun run;
+
+        /// <summary>
+        /// One launched app's share of the UI thread, as its process would be: once another app is
+        /// launched, what the old one still posts (a pending await, a polling loop) is dropped.
+        /// </summary>
+        sealed class AppRun : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                if (run == this) ui.Post(d, state);
+            }
+
+            public override void Send(SendOrPostCallback d, object state) => Invoke(() => d(state));
+            public override SynchronizationContext CreateCopy() => this;
         }
 
         /// <summary>The UI thread: runs posted work in order; awaits on it come back to it.</summary>

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GalriVio.Tests
 {
-    public class MessageTests : AppTest, IDisposable
+    public class MessageTests : AppTest
     {
         const string Rezervasyon = "Teşekkürler, otel rezervasyonunuz yapıldı. İyi kongreler dileriz.";
 
@@ -92,20 +92,6 @@ namespace GalriVio.Tests
         {
             var label = (Element)Screen.Elements.First(e => e.Text == text).Target;
             return HeadlessPlatform.Invoke(() => (((View)label.Parent.Parent).BackgroundColor, ((View)label.Parent.Parent.Parent).Margin.Left));
-        }
-
-        /// <summary>
-        /// Mesajlasma polls every 15 s for as long as the app runs; logged out, its next poll ends the
-        /// loop, so no page of this test polls during the next tests.
-        /// </summary>
-        void IDisposable.Dispose()
-        {
-            if (Shown<Mesajlasma>() != null)
-            {
-                HeadlessPlatform.Invoke(() => { App.LoginedUser = null; });
-                HeadlessPlatform.WaitUntil(() => HeadlessPlatform.Errors.Any(e => e is NullReferenceException), TimeSpan.FromSeconds(20));
-            }
-            Dispose();
         }
     }
 }
