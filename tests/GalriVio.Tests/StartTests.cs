@@ -17,13 +17,7 @@ namespace GalriVio.Tests
         [Fact]
         public void StoredAutomaticLoginOpensMeetingList()
         {
-            HeadlessPlatform.Invoke(() =>
-            {
-                var db = new SQLiteManager();
-                db.SaveItem(new TheKeyValueModel { Key = App.AutoLogin, Value = App.BoolToString(true) });
-                db.SaveItem(new TheKeyValueModel { Key = App.LatestLoginedEmailKey, Value = Email });
-                db.SaveItem(new TheKeyValueModel { Key = App.LatestLoginedPassKey, Value = Password });
-            });
+            StoreAutomaticLogin(Password);
             StartApp();
             Assert.NotNull(Shown<GeneralOptions>());
             Assert.Equal(Email, App.LoginedUser.SMMEmail);
@@ -33,16 +27,19 @@ namespace GalriVio.Tests
         [Fact]
         public void StoredAutomaticLoginThatServiceRefusesShowsLogin()
         {
-            HeadlessPlatform.Invoke(() =>
-            {
-                var db = new SQLiteManager();
-                db.SaveItem(new TheKeyValueModel { Key = App.AutoLogin, Value = App.BoolToString(true) });
-                db.SaveItem(new TheKeyValueModel { Key = App.LatestLoginedEmailKey, Value = Email });
-                db.SaveItem(new TheKeyValueModel { Key = App.LatestLoginedPassKey, Value = "wrong" });
-            });
+            StoreAutomaticLogin("wrong");
             StartApp();
             Assert.NotNull(Shown<Views.Login>());
             Assert.Null(App.LoginedUser);
         }
+
+        /// <summary>What Login stores when the member chooses automatic login.</summary>
+        static void StoreAutomaticLogin(string password) => HeadlessPlatform.Invoke(() =>
+        {
+            var db = new SQLiteManager();
+            db.SaveItem(new TheKeyValueModel { Key = App.AutoLogin, Value = App.BoolToString(true) });
+            db.SaveItem(new TheKeyValueModel { Key = App.LatestLoginedEmailKey, Value = Email });
+            db.SaveItem(new TheKeyValueModel { Key = App.LatestLoginedPassKey, Value = password });
+        });
     }
 }
