@@ -138,6 +138,19 @@ namespace GalriVio.Tests
         }
 
         [Fact]
+        public void DetailsOpenedFromASearchStarTheirOwnRowOnClose()
+        {
+            LogInToMeetings();
+            // Avrupa Göğüs, second in the whole list, is the first row of this search.
+            Screen.Type("Toplanti İsmi Ara", "hastalık");
+            Screen.Tap("Avrupa Göğüs Hastalıkları Kongresi");
+            Screen.Tap("Favorilerime Ekle");
+            Screen.Tap("GoBack100_1.png");
+            Assert.Equal("FilledStar.png", Star("Avrupa Göğüs").Text);
+            Assert.Equal("NotFilledStar.png", Star("İç Hastalıkları").Text);
+        }
+
+        [Fact]
         public void ListRegistersTheDeviceWithItsPushToken()
         {
             LogInToMeetings();

@@ -19,6 +19,7 @@ namespace GalriVio.Views
 		ServiceManager sm = new ServiceManager();
 
         List<ToplantiServiceModel> AllCongress = new System.Collections.Generic.List<ToplantiServiceModel>();
+        List<ToplantiServiceModel> ShownCongress = new List<ToplantiServiceModel>();
         List<UlkelerServiceModel> Countries = new List<UlkelerServiceModel>();
 		List<ToplantiServiceModel> DavetliOldugumToplantilar = new List<ToplantiServiceModel>();
 
@@ -205,6 +206,8 @@ namespace GalriVio.Views
                 RowStack.Children.Remove(AddMoreStack);
             }
 
+            // The cells show this list from now on, cell i its item i (see ArrangeAllFavImagesInList in Selected).
+            ShownCongress = displayedlist;
             //Cellar
             int CurrentCellNumber = RowStack.Children.Count;
             int DisplayedListItemCount = displayedlist.Count;
@@ -1440,7 +1443,7 @@ namespace GalriVio.Views
                     {
                         return;
                     }
-                    Page pNew = new Selected(TModel, Page, AllCongress,AllFavImagesInTheList,SecilenDavetli);
+                    Page pNew = new Selected(TModel, Page, ShownCongress,AllFavImagesInTheList,SecilenDavetli);
                     await this.Navigation.PushModalAsync(pNew);
                     break;
             }
