@@ -32,6 +32,7 @@ namespace GalriVio.Headless
         static readonly MethodInfo sendTapped = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
         readonly HashSet<Picker> opened = new HashSet<Picker>();
         List<ScreenElement> last, list;
+        ListView refreshable;
 
         public IReadOnlyList<ScreenElement> Elements => last = HeadlessPlatform.Invoke(Read);
 
@@ -51,6 +52,16 @@ namespace GalriVio.Headless
         public void Type(string text, string value) => Act(Find(text, e => e.TypeAction), e => e.TypeAction(value));
         public void Pick(int number, int index) => Act(Find(number), e => (e.PickAction ?? throw new InvalidOperationException($"{e} has no items"))(index));
         public void Pick(string text, int index) => Act(Find(text, e => e.PickAction), e => e.PickAction(index));
+
+        /// <summary>Pulls the shown page's refreshable list down, as a finger would; false when it has none.</summary>
+        public bool Refresh()
+        {
+            _ = Elements;
+            var shown = refreshable;
+            if (shown == null) return false;
+            Act(null, _ => ((IListViewController)shown).SendRefreshing());
+            return true;
+        }
 
         /// <summary>The hardware back button; false when nothing took it (the app would close).</summary>
         public bool Back()
@@ -95,6 +106,7 @@ namespace GalriVio.Headless
         List<ScreenElement> Read()
         {
             list = new List<ScreenElement>();
+            refreshable = null;
             var alert = HeadlessPlatform.PendingAlert;
             if (alert != null)
             {
@@ -170,6 +182,7 @@ namespace GalriVio.Headless
                 case WebView wv: Add("web", (wv.Source as UrlWebViewSource)?.Url ?? (wv.Source as HtmlWebViewSource)?.Html, wv); return;
                 case Image im: if (tap != null) Add("tap", SourceText(im.Source), im, tap: tapped); return;
                 case ListView lv:
+                    if (lv.IsPullToRefreshEnabled) refreshable = lv;
                     var cells = lv.TemplatedItems;
                     for (int i = 0; i < cells.Count; i++)
                     {
