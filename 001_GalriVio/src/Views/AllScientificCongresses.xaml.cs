@@ -74,8 +74,8 @@ namespace GalriVio.Views
             Page = PageNumber;
 
             // Opening from a notification of type 1 goes straight to that meeting's details. This
-            // runs before Initialization, so AllCongress is still empty and is passed empty to the
-            // detail page.
+            // runs before Initialization, so no cells are laid out yet and the detail page gets an
+            // empty list.
             if (notification != null)
             {
                 if (notification.BildirimTipi.Equals(1))
