@@ -67,6 +67,17 @@ namespace GalriVio.Tests
         }
 
         [Fact]
+        public void SearchedRowsShowTheirOwnSectorAndInvitation()
+        {
+            LogInToMeetings();
+            // Both rows reuse cells that showed other meetings before the search.
+            Screen.Type("Toplanti İsmi Ara", "kardiyoloji");
+            Assert.Contains("Beşeri Tıbbi Ürün", Row("Ulusal Kardiyoloji").Text);
+            Assert.Contains("Davetlisiniz", Row("Ulusal Kardiyoloji").Text);
+            Assert.DoesNotContain("Davetlisiniz", Row("Kardiyoloji Bahar").Text);
+        }
+
+        [Fact]
         public void FiltersNarrowTheListAndClearRestoresIt()
         {
             LogInToMeetings();

@@ -47,6 +47,9 @@ namespace GalriVio.Views
 		List<Label> InfoLabels = new List<Label>();
         List<Label> CountryLabels = new List<Label>();
         List<Label> InvitedPeopleLabels = new List<Label>();
+        List<StackLayout> SektorStacks = new List<StackLayout>();
+        List<Label> SektorLabels = new List<Label>();
+        List<StackLayout> InvitedFits = new List<StackLayout>();
 		int DisplayedElementNumberAtOnce = 25;
         int TakenNo = 10;
         int FilteredTakenNo = 10;
@@ -451,25 +454,20 @@ namespace GalriVio.Views
                 TextColor = Color.Black
             };
 
-            StackLayout SektorStack = null;
-            Label SektorLabel = null;
-            if (!String.IsNullOrEmpty(tsm.ToplantiSektoruAdi))
+            StackLayout SektorStack = new StackLayout()
             {
-                SektorStack = new StackLayout()
-                {
-                    HorizontalOptions = LayoutOptions.StartAndExpand,
-                    Margin = new Thickness(0, 0, P[11], 0)
-                };
+                HorizontalOptions = LayoutOptions.StartAndExpand,
+                Margin = new Thickness(0, 0, P[11], 0),
+                IsVisible = !String.IsNullOrEmpty(tsm.ToplantiSektoruAdi)
+            };
 
-                SektorLabel = new Label
-                {
-                    Text = tsm.ToplantiSektoruAdi,
-                    FontSize = P[5] / 2,
-                    Opacity = 0.6,
-                    TextColor = Color.Black
-                };
-
-            }
+            Label SektorLabel = new Label
+            {
+                Text = tsm.ToplantiSektoruAdi,
+                FontSize = P[5] / 2,
+                Opacity = 0.6,
+                TextColor = Color.Black
+            };
 
             StackLayout InvitedStack = new StackLayout
             {
@@ -525,39 +523,29 @@ namespace GalriVio.Views
 
             CountryStack.Children.Add(flag);
             CountryStack.Children.Add(CountryLabel);
-            if (SektorStack != null)
-            {
-                SektorStack.Children.Add(SektorLabel);
-            }
+            SektorStack.Children.Add(SektorLabel);
             ControlAndComplementStack.Children.Add(CountryStack);
             ControlAndComplementStack.Children.Add(InvitedStack);
 
-            if (!String.IsNullOrEmpty(tsm.ToplantiSektoruAdi))
+            FavStack.Children.Add(SektorStack);
+
+            StackLayout InvitedFit = new StackLayout
             {
-                FavStack.Children.Add(SektorStack);
-            }
+                HorizontalOptions = LayoutOptions.StartAndExpand,
+                IsVisible = IsDavetli(tsm.ToplantiID)
+            };
 
-            // This badge is added only when the cell is created. SetCell does not add or remove it
-            // on reuse.
-            if (IsDavetli(tsm.ToplantiID))
+            Label Huh = new Label
             {
-                StackLayout InvitedFit = new StackLayout
-                {
-                    HorizontalOptions = LayoutOptions.StartAndExpand
-                };
+                Text = "Davetlisiniz",
+                FontSize = P[5] / 2,
+                Opacity = 1,
+                TextColor = Color.LimeGreen,
+                VerticalTextAlignment = TextAlignment.Center
+            };
 
-                Label Huh = new Label
-                {
-                    Text = "Davetlisiniz",
-                    FontSize = P[5] / 2,
-                    Opacity = 1,
-                    TextColor = Color.LimeGreen,
-                    VerticalTextAlignment = TextAlignment.Center
-                };
-
-                InvitedFit.Children.Add(Huh);
-                ControlAndComplementStack.Children.Add(InvitedFit);
-            }
+            InvitedFit.Children.Add(Huh);
+            ControlAndComplementStack.Children.Add(InvitedFit);
 
 
 
@@ -594,6 +582,9 @@ namespace GalriVio.Views
             InfoLabels.Add(CongressInfo);
             CountryLabels.Add(CountryLabel);
             InvitedPeopleLabels.Add(InvitedPeopleLabel);
+            SektorStacks.Add(SektorStack);
+            SektorLabels.Add(SektorLabel);
+            InvitedFits.Add(InvitedFit);
 
             TapGestureRecognizer recognizerSelect = new TapGestureRecognizer();
             recognizerSelect.Tapped += (s, e) =>
@@ -726,6 +717,9 @@ namespace GalriVio.Views
                 Country += " / " + tsm.IlceAdi;
             }
             CountryLabels[ArrayNo].Text = Country.ToString();
+            SektorLabels[ArrayNo].Text = tsm.ToplantiSektoruAdi;
+            SektorStacks[ArrayNo].IsVisible = !String.IsNullOrEmpty(tsm.ToplantiSektoruAdi);
+            InvitedFits[ArrayNo].IsVisible = IsDavetli(tsm.ToplantiID);
 
             // Page 0 hides the invitee count. Page 1 refreshes it. Other pages keep whatever text
             // and visibility the cell already had.
