@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using GalriVio.Headless;
@@ -60,6 +61,13 @@ namespace GalriVio.Tests
             TabbedPage t => Find<T>(t.CurrentPage),
             _ => null
         };
+
+        /// <summary>A list of the service stand-in's store (Toplantilar, Davetler ...), to change its data as the company's side would.</summary>
+        protected List<T> Store<T>(string name)
+        {
+            var depo = service.Services.GetService(typeof(ToplantiServiceStub.StubServer).Assembly.GetType("ToplantiServiceStub.Depo"));
+            return (List<T>)depo.GetType().GetProperty(name).GetValue(depo);
+        }
 
         /// <summary>What the screen shows, as one text.</summary>
         protected string Shows() => Screen.Render();

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using GalriVio.Headless;
+using ToplantiServiceLib;
 using Xunit;
 
 namespace GalriVio.Tests
@@ -105,6 +106,46 @@ namespace GalriVio.Tests
             Screen.Tap("Filtreleri Uygula");
             Assert.Contains("8 Toplantı Bulunmaktadır.", Shows());
         }
+
+        [Fact]
+        public void MoreCellOfAFilteredListShowsTheRest()
+        {
+            // 15 meetings: the whole list lays out 15 cells, the filtered list shows 10 of them.
+            AddMeetings(7);
+            LogInToMeetings();
+            Screen.Tap("Filter.png");
+            Screen.Tap("Filtreleri Uygula");
+            Assert.Equal(10, Rows());
+            Screen.Tap("Daha Fazla Toplantı");
+            Assert.Equal(15, Rows());
+        }
+
+        [Fact]
+        public void MoreCellOfAFilteredListAddsOnePage()
+        {
+            AddMeetings(30);
+            LogInToMeetings();
+            Assert.Equal(25, Rows());
+            Screen.Tap("Filter.png");
+            Screen.Tap("Filtreleri Uygula");
+            Assert.Equal(10, Rows());
+            Screen.Tap("Daha Fazla Toplantı");
+            Assert.Equal(35, Rows());
+            Assert.Contains("Daha Fazla Toplantı", Shows());
+        }
+
+        /// <summary>Adds n newer scientific meetings of the company, like meeting 01, to the service.</summary>
+        void AddMeetings(int n)
+        {
+            var toplantilar = Store<ToplantiServiceModel>("Toplantilar");
+            var ilk = toplantilar[0];
+            for (int i = 1; i <= n; i++)
+                toplantilar.Add(new ToplantiServiceModel { ToplantiID = Guid.NewGuid(), ToplantiAdi = $"Ek Toplantı {i:00}", ToplantiTuru = ilk.ToplantiTuru, FirmaID = ilk.FirmaID,
+                    Ulkeler = ilk.Ulkeler, BaslangicTarihi = ilk.BaslangicTarihi, BitisTarihi = ilk.BitisTarihi, KayitTarihi = DateTime.Now.AddMinutes(-i), SponsorlukMesaj = ilk.SponsorlukMesaj });
+        }
+
+        /// <summary>The meeting rows shown.</summary>
+        int Rows() => Screen.Elements.Count(e => e.Kind == "tap" && e.Text.Contains("Sponsorluğa"));
 
         [Fact]
         public void FavouritesSwitchShowsOnlyFavourites()

@@ -302,19 +302,17 @@ namespace GalriVio.Views
             TapGestureRecognizer RecognizerAdd = new TapGestureRecognizer();
             RecognizerAdd.Tapped += (s, e) =>
             {
-                // Both counters grow by one page of 25, so the next render takes the first TakenNo
-                // items by KayitTarihi. TakenNo is also advanced from filtered views, and
-                // FilteredTakenNo from unfiltered ones.
+                // Both counters grow by one page of 25, so the next render takes one page more
+                // by KayitTarihi: TakenNo for the whole list, FilteredTakenNo for a filtered one.
                 TakenNo += DisplayedElementNumberAtOnce;
 
                 FilteredTakenNo += DisplayedElementNumberAtOnce;
 
-                var DisplayedList = TheList.OrderByDescending(p => p.KayitTarihi).Take(TakenNo).ToList();
+                var DisplayedList = TheList.OrderByDescending(p => p.KayitTarihi).Take(TheList == AllCongress ? TakenNo : FilteredTakenNo).ToList();
                 CellArrangement(DisplayedList, TheList);
                 // This scrolls to the first of the newly added page. For example, 50 children
-                // after adding gives index 25. It assumes at least 25 children exist after the
-                // re-render.
-                ScrollViewOfList.ScrollToAsync(RowStack.Children[RowStack.Children.Count - DisplayedElementNumberAtOnce], ScrollToPosition.End, false);
+                // after adding gives index 25; with fewer than 25 children it scrolls to the first.
+                ScrollViewOfList.ScrollToAsync(RowStack.Children[Math.Max(0, RowStack.Children.Count - DisplayedElementNumberAtOnce)], ScrollToPosition.End, false);
             };
 
             CellStackOuter.GestureRecognizers.Add(RecognizerAdd);
@@ -604,10 +602,9 @@ namespace GalriVio.Views
                 Label CongressTitleFull = (Label)TempFifth.Children[TempFifth.Children.Count - 1];
                 string Title = CongressTitleFull.Text;
                 Console.WriteLine(Title);
-                // The meeting is found again by its displayed title, because a cell can be reused
-                // by SetCell for a different meeting. If two meetings share a name, the first one
-                // in AllCongress is opened.
-                TModel = AllCongress.Find(T => T.ToplantiAdi.Equals(Title.ToString()));
+                // The meeting is found again by the cell's place in the shown list, because a cell
+                // can be reused by SetCell for a different meeting.
+                TModel = ShownCongress[CellStacks.IndexOf(CellStackOuter)];
 
                 var usmid = App.LoginedUser.SMMID;
 
@@ -636,16 +633,13 @@ namespace GalriVio.Views
                 // favourite and P[5] means a favourite, so SetCell and AddCell must keep using
                 // exactly these two sizes.
                 // SetCell may have reused this cell for another meeting, so the meeting is found
-                // again by the shown title, as the cell tap does.
-                tsm = AllCongress.Find(T => T.ToplantiAdi.Equals(CongressTitle.Text));
+                // again by the cell's place in the shown list, as the cell tap does.
+                tsm = ShownCongress[CellStacks.IndexOf(CellStackOuter)];
                 if (FavImage.WidthRequest == P[4])
                 {
                     FavImage.WidthRequest = P[5];
                     FavImage.HeightRequest = P[5];
                     FavImage.Source = "FilledStar.png";
-                    // Only the server is updated here. App.UyeninFavoriToplantilari is not
-                    // touched, so the favourites switch and any reuse of this cell still see the
-                    // old state.
                     sm.FavorilerimeToplantiEkle(new Uye_FavoriToplantilarServiceModel
                     {
                         ID = Guid.NewGuid(),
@@ -654,6 +648,8 @@ namespace GalriVio.Views
                         SonDegisiklikTarihi = DateTime.Now,
                         ToplantiID = tsm.ToplantiID
                     });
+                    // The favourites switch and any reuse of this cell read the member's list.
+                    App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
                     DependencyService.Get<IMessage>().ShortAlert("Tebrikler! Favorilerinize Toplantı Eklediniz.");
                 }
                 else
@@ -669,6 +665,7 @@ namespace GalriVio.Views
                         SonDegisiklikTarihi = DateTime.Now,
                         ToplantiID = tsm.ToplantiID
                     });
+                    App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
                     DependencyService.Get<IMessage>().ShortAlert("Toplantı Favorilerinizden Çıkarıldı.");
                 }
             };
@@ -1003,8 +1000,8 @@ namespace GalriVio.Views
             List<ToplantiServiceModel> OrderedList = new List<ToplantiServiceModel>();
             if (FavSwitch.IsToggled)
             {
-                // The favourites view reads App.UyeninFavoriToplantilari, not the star images, so
-                // stars toggled in this session do not change it.
+                // The favourites view reads App.UyeninFavoriToplantilari, which the stars keep up
+                // to date.
                 OrderedList = AllCongress.Where(p => App.UyeninFavoriToplantilari.Exists(q => q.ToplantiID == p.ToplantiID)).ToList();
             }
             else
