@@ -56,6 +56,11 @@ namespace GalriVio.Tests
             Assert.Equal((byte?)1, davet.DavetiyeDurumu);
             Assert.True(davet.DegistigindeTekrardanOnaylamakGerekmesin);
             Assert.Contains("Bu toplantıya katılacağınızı belirttiniz", Shows());
+            // The member's own card offers no second answer.
+            Screen.Tap("Davetliler");
+            Screen.Tap("Ayşe Yılmaz");
+            Assert.Contains("Cevaplama Süresi", Shows());
+            Assert.DoesNotContain("Katılacağım", Shows());
         }
 
         [Fact]
@@ -79,6 +84,8 @@ namespace GalriVio.Tests
         {
             OpenMenu("Davetlerim");
             Screen.Tap("Ulusal Kardiyoloji Kongresi");
+            Screen.Tap("Favorilerimden Çıkar");
+            Assert.Contains("Favorilerime Ekle", Shows());
             Screen.Tap("Mesaj Gönder");
             Assert.IsType<Mesajlasma>(HeadlessPlatform.Invoke(() => ((NavigationPage)HeadlessPlatform.TopPage()).CurrentPage));
             Assert.Contains("Teşekkürler, otel rezervasyonunuz yapıldı.", Shows());

@@ -799,9 +799,10 @@ namespace GalriVio.Views
             StackLayout TheButtonStack = new StackLayout { Padding = P[2] };
             Label TheButtonText;
             TheButtonText = new Label { Text = TextString, TextColor = Color.FromHex(TextColor), FontSize = FontSize, FontAttributes = FontAttributes.Bold, HorizontalTextAlignment = TextAlignment.Center };
-            // AddFavButton always points at the most recently built button label, not necessarily
-            // the favourite one. The favourite toggle updates the text of that label.
-            AddFavButton = TheButtonText;
+            // AddFavButton points at the favourite button's label, whose text the favourite toggle
+            // updates.
+            if (EventNumber == 0)
+                AddFavButton = TheButtonText;
             TheButtonStack.Children.Add(TheButtonText);
             TapRec.Children.Add(TheButtonStack);
 
@@ -1181,6 +1182,8 @@ namespace GalriVio.Views
                 byte davetiyedurum= 1;
                 if (!IsKatilacagim)
                     davetiyedurum = 2;
+                // The person panel is rebuilt from the invitation, so it offers no second answer.
+                SecilenDavetli.DavetiyeDurumu = davetiyedurum;
                 ArrangeDaviyelerimDurumMesaji(davetiyedurum);
             }
         }
@@ -1209,6 +1212,7 @@ namespace GalriVio.Views
             {
                 await DisplayAlert("Tebrikler", "İşlem başarılı", "Harika!");
                 HideAndDisableKatilmaButtons();
+                SecilenDavetli.ToplantiyaKatildimiKullaniciGirisi = IsKatildim;
                 ArrangeToplantiKatilimiDurumMesaji(IsKatildim);
             }
         }
