@@ -56,6 +56,29 @@ namespace GalriVio.Tests
         }
 
         [Fact]
+        public void LeftThreadFetchesNoMore()
+        {
+            OpenThreads();
+            Screen.Tap("Ulusal Kardiyoloji Kongresi");
+            var bubbles = Shown<Mesajlasma>().FindByName<StackLayout>("MesajlarOuterStack").Children;
+            int shown = HeadlessPlatform.Invoke(() => bubbles.Count);
+            Screen.Back();
+            CompanySends("01", "Otel giriş saatiniz 14:00.");
+            // The next poll would have come 15 seconds after the thread opened.
+            Assert.False(HeadlessPlatform.WaitUntil(() => bubbles.Count != shown, TimeSpan.FromSeconds(17)));
+        }
+
+        [Fact]
+        public void ThreadWhoseInvitationIsGoneDoesNotOpen()
+        {
+            OpenThreads();
+            Store<DavetlerServiceModel>("Davetler").RemoveAll(v => v.DavetID == Id("3", "01"));
+            Screen.Tap("Ulusal Kardiyoloji Kongresi");
+            Assert.Equal("Davetiyenizi bulamadık...", HeadlessPlatform.PendingAlert?.Title);
+            Assert.Null(Shown<Mesajlasma>());
+        }
+
+        [Fact]
         public void FailedSendShowsRedErrorBubble()
         {
             OpenThreads();

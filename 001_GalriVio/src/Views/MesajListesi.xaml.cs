@@ -47,8 +47,13 @@ namespace GalriVio.Views
             srDavet.ServiceType = ServiceType.DavetBilgisiGetir;
             srDavet.ToplantiTipi = ToplantiTipleri.AktifToplantilar;
             // Of the invitations returned, only the one whose DavetID equals the tapped thread's
-            // DavetId is kept; if none matches, davet is null.
+            // DavetId is kept; if none matches, the thread is not opened.
             var davet = sm.GetDavetByDavetID(srDavet).Davetler.ToList().FirstOrDefault(p => p.DavetID == MesajGrubu.DavetId.Value);
+            if (davet == null)
+            {
+                await DisplayAlert("Davetiyenizi bulamadık...", "Bir hata ile karşılaştık lütfen uygulamayı baştan başlatıp tekrardan deneyiniz.", "Tamam");
+                return;
+            }
             var toplanti = sm.GetToplanti(MesajGrubu.ToplantiId.Value);
             await Navigation.PushAsync(new Mesajlasma(davet, toplanti) { Title = toplanti.ToplantiAdi }, true);
         }

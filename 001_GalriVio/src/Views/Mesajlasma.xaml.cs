@@ -21,6 +21,11 @@ namespace GalriVio.Views
         double MesajBalonBoyuMargin = 250;
         DateTime LatestDate = new DateTime();
         int RefreshMessagePerSecond = 15;
+        /// <summary>
+        /// How often the page was left; a poll that was waiting then stops, and showing the page
+        /// again starts a new one.
+        /// </summary>
+        int AyrilmaSayisi = 0;
         public Mesajlasma(ToplantiServiceLib.DavetlerServiceModel SecilenDavet, ToplantiServiceLib.ToplantiServiceModel Toplanti)
         {
             InitializeComponent();
@@ -57,20 +62,20 @@ namespace GalriVio.Views
             var IsKullanici = true;
             if (Mesajlar.Count > 0)
             {
-                // LatestDate tracks the day of the last header added. A new day header is added
-                // only when a message falls on a different calendar day.
-                LatestDate = Mesajlar[0].MesajTarihi.Value;
-                if (!OnlyNewMessages)
-                {
-                    // On a full load the first day header is added before the loop, because the
-                    // loop adds a header only when the day changes.
-                    GunEkle(LatestDate);
-                
-                }              
                 // This keeps the 30 newest messages, then puts them back in oldest-first order so
                 // bubbles are appended in time order. For example, from 45 messages the last 30
                 // are kept.
                 Mesajlar = Mesajlar.OrderByDescending(p => p.MesajTarihi).Take(30).OrderBy(p => p.MesajTarihi).ToList();
+                // LatestDate tracks the day of the last header added. A new day header is added
+                // only when a message falls on a different calendar day.
+                if (!OnlyNewMessages)
+                {
+                    // On a full load the first day header is added before the loop, because the
+                    // loop adds a header only when the day changes.
+                    LatestDate = Mesajlar[0].MesajTarihi.Value;
+                    GunEkle(LatestDate);
+                
+                }              
          
                
                 Mesajlar.ForEach(p =>
@@ -236,13 +241,30 @@ namespace GalriVio.Views
         {
            // Waiting here and then calling GetAndArrangeMesajlar, which calls this method again,
            // forms the polling loop: one fetch every RefreshMessagePerSecond seconds, so 15 gives
-           // 15000 ms between checks. The loop has no stop condition in this class.
+           // 15000 ms between checks. The loop stops when the page is left while it waits.
+           int Ayrilma = AyrilmaSayisi;
            await Task.Delay(RefreshMessagePerSecond * 1000);
+            if (Ayrilma != AyrilmaSayisi)
+                return;
             GetAndArrangeMesajlar(true);
             if (MesajlarOuterStack.Children.Count > 0)
             {
                 ScrollToEnd(MesajlarOuterStack.Children[MesajlarOuterStack.Children.Count-1]);
             }
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            // The first showing keeps the loop that the constructor's load started.
+            if (AyrilmaSayisi > 0)
+                RefreshMessages();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            AyrilmaSayisi++;
         }
 }
 }
