@@ -27,11 +27,13 @@ namespace GalriVio.Tests
             Assert.Contains("İlçe: -  {0=Bornova, 1=Konak}", Shows());
             Screen.Pick("İlçe:", 1);
             Screen.Type("Soyad", "Demirci");
+            Screen.Type("Şifre :", "Yeni.Parola1");
             HeadlessPlatform.AnswerAlertsWith("Harika!", "Doktorluk Başvurusu Yap", "Harika!");
             Screen.Tap("Bilgilerini Kaydet");
             Assert.Contains(HeadlessPlatform.Alerts, a => a.Message == "Bilgileriniz Güncellendi!");
-            var uye = new ServiceManager().LoginUser("mehmet.demir@example.org", Password).Uyeler;
+            var uye = new ServiceManager().LoginUser("mehmet.demir@example.org", "Yeni.Parola1").Uyeler;
             Assert.Equal(("Demirci", 35L, 3502L), (uye.SMMSoyadi, (long)uye.SMMIl, (long)uye.SMMIlce));
+            Assert.Equal("Yeni.Parola1", HeadlessPlatform.Invoke(() => new SQLiteManager().GetByKey(App.LatestLoginedPassKey).Value));
             Assert.Contains("Başvurunuz İnceleniyor...", Shows());
             Assert.Equal(0, new ServiceManager().GetBasvuru(uye.SMMID, App.FirmaID).BasvuruDurumu);
         }

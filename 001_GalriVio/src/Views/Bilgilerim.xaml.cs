@@ -125,7 +125,7 @@ namespace GalriVio.Views
             
 
 
-            Ticks = new Image[((int)EventNumbers.IsTel) + 1];
+            Ticks = new Image[((int)EventNumbers.Sifre) + 1];
             #endregion
 
 
@@ -275,7 +275,7 @@ namespace GalriVio.Views
             AddLabelEntryField(RequiredInfoStack, Keyboard.Email, "Email : ", RegisterEmail, 14, "GreenTick.png", 20, !string.IsNullOrEmpty(RegisterEmail), false, (int)EventNumbers.Email);
             AddLine(RequiredInfoStack);
 
-            AddLabelEntryField(RequiredInfoStack, Keyboard.Email, "Şifre : ", RegisterPassword, 14, "GreenTick.png", 20, !string.IsNullOrEmpty(RegisterPassword), false, (int)EventNumbers.Email);
+            AddLabelEntryField(RequiredInfoStack, Keyboard.Email, "Şifre : ", RegisterPassword, 14, "GreenTick.png", 20, !string.IsNullOrEmpty(RegisterPassword), false, (int)EventNumbers.Sifre);
             AddLine(RequiredInfoStack);
 
             AddLabelEntryField(RequiredInfoStack, null, "Ad : ", RegisterName, 14, "GreenTick.png", 20, !string.IsNullOrEmpty(RegisterName), false, (int)EventNumbers.Ad);
@@ -703,6 +703,12 @@ namespace GalriVio.Views
 
                 switch (EventNumber)
                 {
+                    case ((int)EventNumbers.Email):
+                        TheEntry.TextChanged += EmailTextChanged;
+                        break;
+                    case ((int)EventNumbers.Sifre):
+                        TheEntry.TextChanged += SifreTextChanged;
+                        break;
                     case ((int)EventNumbers.Ad):
                         TheEntry.TextChanged += NameTextChanged;
                         break;
@@ -763,6 +769,7 @@ namespace GalriVio.Views
             //index 5 : Pasaport No
             //index 6 : Cell Number
             //index 7 : Phone Number
+            //index 8 : Password
 
             #endregion
 
@@ -804,6 +811,7 @@ namespace GalriVio.Views
             if (String.IsNullOrEmpty(NewText))
             {
                 Ticks[EventNumber].IsVisible = false;
+                return true;
             }
 
             string Code = "";
@@ -851,6 +859,18 @@ namespace GalriVio.Views
             Ticks[EventNumber].Source = ImageSource.FromFile("RedCross.png");
             InfoLabel.Text = Code;
             return false;
+        }
+
+        public void EmailTextChanged(object Sender, TextChangedEventArgs e)
+        {
+            TextChangedEvents(e.NewTextValue, (int)EventNumbers.Email);
+            RegisterEmail = e.NewTextValue;
+        }
+
+        public void SifreTextChanged(object Sender, TextChangedEventArgs e)
+        {
+            TextChangedEvents(e.NewTextValue, (int)EventNumbers.Sifre);
+            RegisterPassword = e.NewTextValue;
         }
 
         public void NameTextChanged(object Sender, TextChangedEventArgs e)
@@ -909,7 +929,8 @@ namespace GalriVio.Views
             Sicil = 4,
             Pasaport = 5,
             CepTel = 6,
-            IsTel = 7
+            IsTel = 7,
+            Sifre = 8
         }
 
         public void OnUnvanPickerIndexChanged(object sender, EventArgs e)
@@ -1174,6 +1195,10 @@ namespace GalriVio.Views
                         {
                             await DisplayAlert("Üyelik Başarılı", "Artık Üyemizsiniz!", "Harika!");
 
+                            // The doctor application is made for the new member.
+                            usm.SMMID = Guid.Parse(Sonuc.RecId);
+                            App.LoginedUser = usm;
+
                             if (DoktorlukBasvurusu())
                             {
                                 await DisplayAlert("Tebrikler", "Artık üyemizsiniz ve başarıyla doktorluk başvurusu yaptınız. Başvurunuzu en kısa sürede incelenecektir. Sizi hemen yönlendiriyorum", "Harika!");
@@ -1183,7 +1208,6 @@ namespace GalriVio.Views
                                 await DisplayAlert("Uyarı", "Artık üyemizsiniz! Ancak doktorluk başvurunuz sırasında bir problemle karşılaştık Bilgilerim ekranından tüm bilgilerinizi tamamlayıp başvuru yapabilirsiniz. Sizi hemen yönlendiriyorum", "Harika!");
                             }
 
-                            App.LoginedUser = usm;
                             App.BuKisiDoktormu = false;
 
 
@@ -1221,6 +1245,11 @@ namespace GalriVio.Views
                         //Eğer başarılı ise
                         App.LoginedUser = usm;
                         Usm = usm;
+                        // The stored login follows a new email or password (an empty one keeps the old).
+                        if (!string.IsNullOrEmpty(usm.SMMEmail))
+                            sqlm.SaveItem(new TheKeyValueModel() { Key = App.LatestLoginedEmailKey, Value = usm.SMMEmail });
+                        if (!string.IsNullOrEmpty(usm.SMMSifre))
+                            sqlm.SaveItem(new TheKeyValueModel() { Key = App.LatestLoginedPassKey, Value = usm.SMMSifre });
                         await DisplayAlert("Tebrikler!", "Bilgileriniz Güncellendi!", "Harika!");
                         DoktorlukBasvurusuYapabilirmi DoktorlukBasvurusKriteri = DoktorlukBasvurusuYapilabilirmi(Usm);
                         if (!App.BuKisiDoktormu)
@@ -1307,7 +1336,6 @@ namespace GalriVio.Views
                 TextColor = Color.Black,
                 Opacity = .4,
             };
-            YasPicker.SelectedIndex = Selected;
             if (!string.IsNullOrEmpty(SelectedString))
             {
                 Selected = Items.IndexOf(SelectedString);
@@ -1324,6 +1352,7 @@ namespace GalriVio.Views
                     YasPicker.Items.Add(Items[i]);
                 }
             }
+            YasPicker.SelectedIndex = Selected;
         }
 
         public void AddDatePickerField(StackLayout TheStack, string TheText, DateTime? Date, int FontSize, string SourceImage, double ImageSize, bool IsVisible, double DateFontSize = 12)
