@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Net.Mail;
 
@@ -21,14 +22,15 @@ namespace GalriVio
         public string CheckTCKimlikNo(string TC)
         {
             // Accepts either the last 4 digits or the full 11 digits. An 11-digit value still fits
-            // in a long, whose limit is 19 digits, so TryParse does not overflow here.
+            // in a long, whose limit is 19 digits, so TryParse does not overflow here. No sign or
+            // white space is allowed, only digits.
             if (TC.Length != 4 && TC.Length != 11)
             {
                 return "TC Kimlik Numaranızın sadece son 4 hanesini girmeniz yeterlidir.";
             }
 
             long TcKimlikNo = 0;
-            bool res = long.TryParse(TC, out TcKimlikNo);
+            bool res = long.TryParse(TC, NumberStyles.None, CultureInfo.InvariantCulture, out TcKimlikNo);
             if (res == false)
             {
                 return "TC Kimlik Numaranızın son 4 hanesi sadece sayı olmalıdır.";
@@ -94,14 +96,14 @@ namespace GalriVio
                 MailAddress m = new MailAddress(EmailString);
                 String[] EmailEndingExtensionList = new string[]
         {
-            ".com",".net",".gov","org",".uk",".tr",".co",".fr",".de",".it",".ru", ".be", ".ar", ".edu", ".mx", ".br"
+            ".com",".net",".gov",".org",".uk",".tr",".co",".fr",".de",".it",".ru", ".be", ".ar", ".edu", ".mx", ".br"
         };
                 if (m.Address == EmailString)
                 {
 
                     for (int i = 0; i < EmailEndingExtensionList.Length; i++)
                     {
-                        if (EmailString.Contains(EmailEndingExtensionList[i]) == true)
+                        if (EmailString.EndsWith(EmailEndingExtensionList[i]) == true)
                         {
                             return "";
                         }

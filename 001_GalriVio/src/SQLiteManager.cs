@@ -56,9 +56,9 @@ namespace GalriVio
         }
 
         /// <summary>
-        /// Matches whole objects through Equals rather than by key.
+        /// Removes the stored setting by its key, the model's primary key.
         /// </summary>
-        public void Delete(TheKeyValueModel kv) => db.Table<TheKeyValueModel>().Delete(x => x.Equals(kv));
+        public void Delete(TheKeyValueModel kv) => db.Delete(kv);
         public void Delete(string key) => db.Table<TheKeyValueModel>().Delete(x => x.Key.Equals(key));
         public TheKeyValueModel GetByKey(string key) => db.Table<TheKeyValueModel>().Where(x => x.Key == key).FirstOrDefault();
         public TheKeyValueModel GetByValue(string value) => db.Table<TheKeyValueModel>().Where(x => x.Value == value).FirstOrDefault();

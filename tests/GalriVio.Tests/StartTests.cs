@@ -33,6 +33,15 @@ namespace GalriVio.Tests
             Assert.Null(App.LoginedUser);
         }
 
+        [Fact]
+        public void DeletedAutomaticLoginChoiceShowsLogin()
+        {
+            StoreAutomaticLogin(Password);
+            HeadlessPlatform.Invoke(() => { var db = new SQLiteManager(); db.Delete(db.GetByKey(App.AutoLogin)); });
+            StartApp();
+            Assert.NotNull(Shown<Views.Login>());
+        }
+
         /// <summary>What Login stores when the member chooses automatic login.</summary>
         static void StoreAutomaticLogin(string password) => HeadlessPlatform.Invoke(() =>
         {

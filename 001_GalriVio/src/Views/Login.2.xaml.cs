@@ -192,9 +192,12 @@ namespace GalriVio.Views
             CloseTick(RegisterEmailTick);
             CloseTick(RegisterPassTick);
             CloseTick(RegisterPassAgainTick);
+            CloseTick(RegisterNameTick);
             CloseTick(RegisterSurnameTick);
+            CloseTick(RegisterDatePickerTick);
             CloseTick(RegisterMobileCellTick);
             CloseTick(RegisterBusinessCellTick);
+            CloseTick(RegisterTCNoTick);
             CloseTick(RegisterSicilNoTick);
             CloseTick(RegisterUyrukTick);
             CloseTick(RegisterPasaportTick);

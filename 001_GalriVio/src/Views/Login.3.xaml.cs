@@ -395,7 +395,7 @@ namespace GalriVio.Views
             RegisterUyrukTick = CreateTickImage();
 
             RegisterPasaportEntry = CreateRegisterEntry("Pasaport No Giriniz");
-            RegisterPasaportEntry.Keyboard = Keyboard.Numeric;
+            RegisterPasaportEntry.Keyboard = Keyboard.Default;
             RegisterPasaportEntry.TextChanged += OnPasaportRegisterCompleted;
             RegisterPasaportTick = CreateTickImage();
 
