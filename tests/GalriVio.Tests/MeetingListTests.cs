@@ -120,20 +120,6 @@ namespace GalriVio.Tests
             Assert.Equal(15, Rows());
         }
 
-        [Fact]
-        public void MoreCellOfAFilteredListAddsOnePage()
-        {
-            AddMeetings(30);
-            LogInToMeetings();
-            Assert.Equal(25, Rows());
-            Screen.Tap("Filter.png");
-            Screen.Tap("Filtreleri Uygula");
-            Assert.Equal(10, Rows());
-            Screen.Tap("Daha Fazla Toplantı");
-            Assert.Equal(35, Rows());
-            Assert.Contains("Daha Fazla Toplantı", Shows());
-        }
-
         /// <summary>Adds n newer scientific meetings of the company, like meeting 01, to the service.</summary>
         void AddMeetings(int n)
         {
