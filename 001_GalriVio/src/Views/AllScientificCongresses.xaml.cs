@@ -648,8 +648,6 @@ namespace GalriVio.Views
                         SonDegisiklikTarihi = DateTime.Now,
                         ToplantiID = tsm.ToplantiID
                     });
-                    // The favourites switch and any reuse of this cell read the member's list.
-                    App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
                     DependencyService.Get<IMessage>().ShortAlert("Tebrikler! Favorilerinize Toplantı Eklediniz.");
                 }
                 else
@@ -665,9 +663,10 @@ namespace GalriVio.Views
                         SonDegisiklikTarihi = DateTime.Now,
                         ToplantiID = tsm.ToplantiID
                     });
-                    App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
                     DependencyService.Get<IMessage>().ShortAlert("Toplantı Favorilerinizden Çıkarıldı.");
                 }
+                // The favourites switch and any reuse of this cell read the member's list.
+                App.UyeninFavoriToplantilari = sm.GetUyeyeAitFavoriler(App.LoginedUser.SMMID).ToList();
             };
             FavImage.GestureRecognizers.Add(recognizerFav);
         }
