@@ -3,7 +3,7 @@ using Xamarin.Forms;
 namespace GalriVio.Views
 {
     /// <summary>
-    /// The controls that InitializeComponent (Login.3.xaml.cs) builds in code.
+    /// The controls that InitializeComponent (Login.Layout.cs) builds in code.
     /// </summary>
     public partial class Login : ContentPage
     {
