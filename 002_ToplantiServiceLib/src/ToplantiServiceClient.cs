@@ -1368,7 +1368,7 @@ namespace ToplantiServiceLib {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
                 result.MaxBufferSize = int.MaxValue;
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 result.AllowCookies = true;
                 result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 return result;
@@ -1517,7 +1517,7 @@ namespace ToplantiServiceLib {
             
             public DavetlerTipleriGetResult GetDavetTipleri() {
                 try {
-                    object[] _args = new object[1];
+                    object[] _args = new object[0];
                     System.IAsyncResult _result = base.BeginInvoke("GetDavetTipleri", _args, null, null);
                     return ((DavetlerTipleriGetResult)(base.EndInvoke("GetDavetTipleri", _args, _result)));
                 }
