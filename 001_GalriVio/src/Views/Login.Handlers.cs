@@ -94,7 +94,7 @@ namespace GalriVio.Views
                     LoginedMemberDetails.SMMSicilNo = RegisterSicilNo;
                     // The Uyruk typed by the user is never sent. This field is always set to the
                     // same fixed value.
-                    LoginedMemberDetails.SMMUyruk = Convert.ToInt64(47931); //Static Veri Türkiye
+                    LoginedMemberDetails.SMMUyruk = 47931; //Static Veri Türkiye
                     LoginedMemberDetails.SMMPasaportNo = RegisterPasaportNo;
                     //Şimdilik Boş Gönderilecek..
                     LoginedMemberDetails.SMMCalistigiYer = null;
@@ -113,7 +113,7 @@ namespace GalriVio.Views
                 // A new registration takes the email and password stored by their completed
                 // handlers. Those handlers assign them only after the checks pass, so the values
                 // may still be empty.
-                var biasRequest = new UyelerServiceModel()
+                var usm = new UyelerServiceModel()
                 {
                     SMMEmail = RegisterEmail,
                     SMMSifre = RegisterPassword,
@@ -125,23 +125,23 @@ namespace GalriVio.Views
                     SMMIsTelefon = RegisterBusinessCellNumber,
                     SMMTCNo = RegisterTCNo,
                     SMMSicilNo = RegisterSicilNo,
-                    SMMUyruk = Convert.ToInt64(47931), //Static Veri Türkiye
+                    SMMUyruk = 47931, //Static Veri Türkiye
                     SMMPasaportNo = RegisterPasaportNo
                 };
 
                 // This uses the same bounds rule as the update path: -1, or an index past the
                 // picker's items, leaves the title unset.
                 if (UnvanPicker.Items.Count > RegisterUnvanSelectedIndex && RegisterUnvanSelectedIndex >= 0)
-                    biasRequest.SMMUnvani = App.Unvanlar[RegisterUnvanSelectedIndex].LookupID.Value;
+                    usm.SMMUnvani = App.Unvanlar[RegisterUnvanSelectedIndex].LookupID.Value;
 
                 if (RegisterMeslekTipiSelectedIndex >= 0)
-                    biasRequest.SMMMeslekTipi = (App.MeslekTipleri[RegisterMeslekTipiSelectedIndex].LookupID.Value);
+                    usm.SMMMeslekTipi = (App.MeslekTipleri[RegisterMeslekTipiSelectedIndex].LookupID.Value);
                 if (RegisterUzmanlikSelectedIndex >= 0)
-                    biasRequest.SMMUzmanlik = (App.Professions[RegisterUzmanlikSelectedIndex].ID);
+                    usm.SMMUzmanlik = (App.Professions[RegisterUzmanlikSelectedIndex].ID);
                 if (RegisterYandalSelectedIndex >= 0)
-                    biasRequest.SMMUzmanlik2 = (App.Professions[RegisterYandalSelectedIndex].ID);
+                    usm.SMMUzmanlik2 = (App.Professions[RegisterYandalSelectedIndex].ID);
 
-                FinalizeRegistration(biasRequest);
+                FinalizeRegistration(usm);
             }
 
             return;
@@ -245,24 +245,24 @@ namespace GalriVio.Views
         /// 0 shows sign-in, 1 shows registration and 2 shows personal info. Any other code only
         /// clears the info label and leaves visibility unchanged.
         /// </summary>
-        public void LoginRegisterChange(int LoginCode)
+        public void LoginRegisterChange(LoginCodes LoginCode)
         {
             LoginInfoLabel.Text = "";
             switch (LoginCode)
             {
-                case 0: //Login
+                case LoginCodes.Login: //Login
                     LoginNavBarLabel.Text = "Giriş";
                     RegisterMainStack.IsVisible = false;
                     RegisterPersonalInfoGeneralStack.IsVisible = false;
                     LoginMainStack.IsVisible = true;
                     break;
-                case 1: //Register
+                case LoginCodes.Register: //Register
                     LoginNavBarLabel.Text = "Üyelik";
                     RegisterMainStack.IsVisible = true;
                     RegisterPersonalInfoGeneralStack.IsVisible = false;
                     LoginMainStack.IsVisible = false;
                     break;
-                case 2: //PersonalInfo
+                case LoginCodes.PersonalInformation: //PersonalInfo
                     LoginNavBarLabel.Text = "Kişisel Bilgiler";
                     RegisterMainStack.IsVisible = false;
                     RegisterPersonalInfoGeneralStack.IsVisible = true;
@@ -425,7 +425,7 @@ namespace GalriVio.Views
             // user sees the shortened number. For example, "05321234567" becomes "5321234567", but
             // "005…" keeps one zero.
             if (RegisterMobileCellEntry.Text.StartsWith("0"))
-                RegisterMobileCellEntry.Text = RegisterMobileCellEntry.Text.Remove(0, 1).ToString();
+                RegisterMobileCellEntry.Text = RegisterMobileCellEntry.Text.Remove(0, 1);
             String PersonalErrorMessage = cd.CheckCellNumber(RegisterMobileCellEntry.Text);
             if (String.IsNullOrEmpty(PersonalErrorMessage))
             {
@@ -442,7 +442,7 @@ namespace GalriVio.Views
             // The business number gets the same rule as the mobile number: one leading zero is
             // stripped before the check.
             if (RegisterBusinessCellEntry.Text.StartsWith("0"))
-                RegisterBusinessCellEntry.Text = RegisterBusinessCellEntry.Text.Remove(0, 1).ToString();
+                RegisterBusinessCellEntry.Text = RegisterBusinessCellEntry.Text.Remove(0, 1);
             String PersonalErrorMessage = cd.CheckCellNumber(RegisterBusinessCellEntry.Text);
             if (String.IsNullOrEmpty(PersonalErrorMessage))
             {

@@ -108,7 +108,7 @@ namespace GalriVio.Views
             tg.Tapped += (s, e) =>
             {
                 App.ClickAnimation(LowerButtonStack, LowerButtonStack.BackgroundColor, "#2D3643");
-                LoginRegisterChange(1);
+                LoginRegisterChange(LoginCodes.Register);
                 IsAfterLogin = false;
             };
             LowerButtonStack.GestureRecognizers.Add(tg);
@@ -116,7 +116,7 @@ namespace GalriVio.Views
             tg.Tapped += (s, e) =>
             {
                 App.ClickAnimation(AlreadyRegisteredButtonStack, AlreadyRegisteredButtonStack.BackgroundColor, "#2D3643");
-                LoginRegisterChange(0);
+                LoginRegisterChange(LoginCodes.Login);
             };
             AlreadyRegisteredButtonStack.GestureRecognizers.Add(tg);
             tg = new TapGestureRecognizer();
@@ -224,7 +224,7 @@ namespace GalriVio.Views
                 KullaniciID = LoginedMemberDetails.SMMID;
                 if (SimdiTamamla)
                 {
-                    LoginRegisterChange(2);
+                    LoginRegisterChange(LoginCodes.PersonalInformation);
                 }
                 else
                 {
@@ -259,26 +259,26 @@ namespace GalriVio.Views
         }
         private string FinalRegisterMainInfoCheck()
         {
-            var PasswordCheck = "";
-            PasswordCheck = cd.CheckRegisterEmail(RegisterEmail);
-            if (!String.IsNullOrEmpty(PasswordCheck))
+            var ErrorMessage = "";
+            ErrorMessage = cd.CheckRegisterEmail(RegisterEmail);
+            if (!String.IsNullOrEmpty(ErrorMessage))
             {
-                return PasswordCheck;
+                return ErrorMessage;
             }
 
-            PasswordCheck = cd.CheckRegisterPassword(RegisterPassword);
-            if (!String.IsNullOrEmpty(PasswordCheck))
+            ErrorMessage = cd.CheckRegisterPassword(RegisterPassword);
+            if (!String.IsNullOrEmpty(ErrorMessage))
             {
-                return PasswordCheck;
+                return ErrorMessage;
             }
 
-            PasswordCheck = cd.CheckIfRegisterPasswordsMatch(RegisterPassword, RegisterPasswordAgain);
-            if (!String.IsNullOrEmpty(PasswordCheck))
+            ErrorMessage = cd.CheckIfRegisterPasswordsMatch(RegisterPassword, RegisterPasswordAgain);
+            if (!String.IsNullOrEmpty(ErrorMessage))
             {
-                return PasswordCheck;
+                return ErrorMessage;
             }
 
-            return PasswordCheck;
+            return ErrorMessage;
         }
         public async void OnRegisterButtonClick()
         {
@@ -290,7 +290,7 @@ namespace GalriVio.Views
             }
             if (await DisplayAlert("Ücretsiz Fırsatlardan Yararlan!", "Kişisel bilgilerini ekleyerek ÜCRETSİZ avantajlardan yararlanmaya ne dersin?", "Hemen Ekleyelim", "Şimdi Değil"))
             {
-                LoginRegisterChange(2);
+                LoginRegisterChange(LoginCodes.PersonalInformation);
             }
             else
             {
@@ -304,11 +304,11 @@ namespace GalriVio.Views
         private async void FinalizeRegistration(UyelerServiceModel usm)
         {
             var result = sm.UyeKaydet(usm);
-            if (result.Code == 1)
+            if (result.Code == (int)ServiceManager.RegistrationCodes.Success)
             {
                 await DisplayAlert("Tebrikler!", "Üyeliğiniz Başarıyla Tamamlandı!", "Harika!");
                 RegistrationFieldsEdit();
-                LoginRegisterChange(0);
+                LoginRegisterChange(LoginCodes.Login);
                 SaveUsernameToSQLite(usm);
 
                 KullaniciID = Guid.Parse(result.RecId);
@@ -316,14 +316,14 @@ namespace GalriVio.Views
             else
             {
                 await DisplayAlert("Üzgünüz :(", result.Message, "Tamam");
-                LoginRegisterChange(1);
+                LoginRegisterChange(LoginCodes.Register);
             }
         }
         private async void FinalizeEdit(UyelerServiceModel usm)
         {
             usm.SMMID = KullaniciID;
             var result = sm.UyeEdit(usm);
-            if (result.Code == 1)
+            if (result.Code == (int)ServiceManager.RegistrationCodes.Success)
             {
                 SaveUsernameToSQLite(usm);
                 await DisplayAlert("Tebrikler!", "Bilgileriniz Güncellendi!", "Harika!");
@@ -341,7 +341,7 @@ namespace GalriVio.Views
                     await DisplayAlert("Üzgünüz :(", result.Message, "Tamam");
                 }
 
-                LoginRegisterChange(0);
+                LoginRegisterChange(LoginCodes.Login);
             }
         }
         private void SaveUsernameToSQLite(UyelerServiceModel usm)
