@@ -26,9 +26,9 @@ namespace GalriVio.Views
         string RegisterPasaportNo = "";
         string TCEntryText = "";
         long? RegisterUnvan = null;
-        long? RegisterMeslekTipiSelectedIndex = null;
-        long? RegisterUzmanlikSelectedIndex = null;
-        long? RegisterYandalSelectedIndex = null;
+        long? RegisterMeslekTipi = null;
+        long? RegisterUzmanlik = null;
+        long? RegisterYandal = null;
 
         CheckDatas cd;
         Image[] Ticks;
@@ -310,7 +310,7 @@ namespace GalriVio.Views
 
         private void InitializePickers()
         {
-            int TempIndex = -1;
+            int CalistigiKurumTipiIndex = -1;
             #region Webservice'den çektiğimiz listelerden Pickerlar için ülke listesi hariç diğerleri için listeler oluşturuluyor
 
             //MEslek Listesi
@@ -335,7 +335,7 @@ namespace GalriVio.Views
             }
             if (App.SaglikTesisleri == null || App.SaglikTesisleri.Count == 0)
             {
-                App.SaglikTesisleri = sm.GetSaglikTesisleri((ServiceEnumKurumTur)13, "").ToList();
+                App.SaglikTesisleri = sm.GetSaglikTesisleri(ServiceEnumKurumTur.Hepsi, "").ToList();
             }
 
             //Ülkeler
@@ -370,12 +370,12 @@ namespace GalriVio.Views
             {
                 UlkePicker.Items.Add(App.Ulkeler[i].OptionName);
             }
-            TempIndex = -1;
+            CalistigiKurumTipiIndex = -1;
             for (int i = 0; i < App.CalistigiKurumTipi.Count; i++)
             {
                 if (Usm.SMMCalistigiKurumTipi != null && App.CalistigiKurumTipi[i].ID == Usm.SMMCalistigiKurumTipi)
                 {
-                    TempIndex = i;
+                    CalistigiKurumTipiIndex = i;
                 }
                 CalistigiKurumTipiPicker.Items.Add(App.CalistigiKurumTipi[i].Ad);
             }
@@ -411,7 +411,7 @@ namespace GalriVio.Views
                 if (MeslekTipiIndex >= 0)
                 {
                     MeslekTipiPicker.SelectedIndex = MeslekTipiIndex;
-                    RegisterMeslekTipiSelectedIndex = App.MeslekTipleri[MeslekTipiPicker.SelectedIndex].LookupID;
+                    RegisterMeslekTipi = App.MeslekTipleri[MeslekTipiPicker.SelectedIndex].LookupID;
                 }
                 #endregion
 
@@ -424,7 +424,7 @@ namespace GalriVio.Views
                 if (UzmanlikIndex >= 0)
                 {
                     UzmanlikPicker.SelectedIndex = UzmanlikIndex;
-                    RegisterUzmanlikSelectedIndex = App.Professions[UzmanlikPicker.SelectedIndex].ID;
+                    RegisterUzmanlik = App.Professions[UzmanlikPicker.SelectedIndex].ID;
                 }
                 #endregion
             }
@@ -436,7 +436,7 @@ namespace GalriVio.Views
                 if (YandalIndex >= 0)
                 {
                     YandalPicker.SelectedIndex = YandalIndex;
-                    RegisterYandalSelectedIndex = App.Professions[YandalPicker.SelectedIndex].ID;
+                    RegisterYandal = App.Professions[YandalPicker.SelectedIndex].ID;
                 }
                 #endregion
             }
@@ -461,9 +461,9 @@ namespace GalriVio.Views
                 }
             }
 
-            if (Usm.SMMCalistigiKurumTipi != null && TempIndex >= 0)
+            if (Usm.SMMCalistigiKurumTipi != null && CalistigiKurumTipiIndex >= 0)
             {
-                CalistigiKurumTipiPicker.SelectedIndex = TempIndex;
+                CalistigiKurumTipiPicker.SelectedIndex = CalistigiKurumTipiIndex;
             }
 
             if (Usm.SMMCalistigiYer != null && CalistigiYerIndex >= 0)
@@ -939,16 +939,16 @@ namespace GalriVio.Views
         }
         public void OnMeslekTipiIndexChanged(object sender, EventArgs e)
         {
-            RegisterMeslekTipiSelectedIndex = App.MeslekTipleri[MeslekTipiPicker.SelectedIndex].LookupID;
+            RegisterMeslekTipi = App.MeslekTipleri[MeslekTipiPicker.SelectedIndex].LookupID;
         }
 
         public void OnUzmanlikIndexChanged(object sender, EventArgs e)
         {
-            RegisterUzmanlikSelectedIndex = (int)App.Professions[UzmanlikPicker.SelectedIndex].ID;
+            RegisterUzmanlik = (int)App.Professions[UzmanlikPicker.SelectedIndex].ID;
         }
         public void OnYandalIndexChanged(object sender, EventArgs e)
         {
-            RegisterYandalSelectedIndex = (int)App.Professions[YandalPicker.SelectedIndex].ID;
+            RegisterYandal = (int)App.Professions[YandalPicker.SelectedIndex].ID;
         }
 
         DoktorlukBasvurusuYapabilirmi DoktorlukBasvurusuYapilabilirmi(UyelerServiceModel usm)
@@ -1152,9 +1152,9 @@ namespace GalriVio.Views
             Usm.SMMIsTelefon = RegisterBusinessCellNumber;
             Usm.SMMCepTelefon = RegisterMobileCellNumber;
             Usm.SMMUnvani = RegisterUnvan;
-            Usm.SMMMeslekTipi = RegisterMeslekTipiSelectedIndex;
-            Usm.SMMUzmanlik = RegisterUzmanlikSelectedIndex;
-            Usm.SMMUzmanlik2 = RegisterYandalSelectedIndex;
+            Usm.SMMMeslekTipi = RegisterMeslekTipi;
+            Usm.SMMUzmanlik = RegisterUzmanlik;
+            Usm.SMMUzmanlik2 = RegisterYandal;
             Usm.SMMPasaportNo = RegisterPasaportNo;
             #endregion
 
@@ -1191,7 +1191,7 @@ namespace GalriVio.Views
                     if (DYm.Yapabilirmi)
                     {
                         Sonuc = sm.UyeKaydet(usm);
-                        if (Sonuc.Code == 1)
+                        if (Sonuc.Code == (int)ServiceManager.RegistrationCodes.Success)
                         {
                             await DisplayAlert("Üyelik Başarılı", "Artık Üyemizsiniz!", "Harika!");
 
@@ -1239,7 +1239,7 @@ namespace GalriVio.Views
                 else
                 {
                     Sonuc = sm.UyeEdit(usm);
-                    if (Sonuc.Code == 1)
+                    if (Sonuc.Code == (int)ServiceManager.RegistrationCodes.Success)
                     {
                         System.Console.WriteLine(Sonuc.Message);
                         //Eğer başarılı ise
@@ -1325,11 +1325,11 @@ namespace GalriVio.Views
 
         public void AddPickerField(StackLayout TheStack, string Title, int Selected, string SelectedString, List<string> Items)
         {
-            StackLayout YasPickerStack = new StackLayout()
+            StackLayout ThePickerStack = new StackLayout()
             {
                 Padding = new Thickness(5, 5, 5, 5),
             };
-            CustomPicker YasPicker = new CustomPicker
+            CustomPicker ThePicker = new CustomPicker
             {
                 Title = Title,
 
@@ -1340,19 +1340,19 @@ namespace GalriVio.Views
             {
                 Selected = Items.IndexOf(SelectedString);
             }
-            YasPickerStack.Children.Add(YasPicker);
+            ThePickerStack.Children.Add(ThePicker);
 
-            TheStack.Children.Add(YasPickerStack);
+            TheStack.Children.Add(ThePickerStack);
             if (Items == null)
                 return;
             if (Items.Count > 0)
             {
                 for (int i = 0; i < Items.Count; i++)
                 {
-                    YasPicker.Items.Add(Items[i]);
+                    ThePicker.Items.Add(Items[i]);
                 }
             }
-            YasPicker.SelectedIndex = Selected;
+            ThePicker.SelectedIndex = Selected;
         }
 
         public void AddDatePickerField(StackLayout TheStack, string TheText, DateTime? Date, int FontSize, string SourceImage, double ImageSize, bool IsVisible, double DateFontSize = 12)
