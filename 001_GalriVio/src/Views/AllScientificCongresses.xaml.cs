@@ -81,12 +81,12 @@ namespace GalriVio.Views
             // empty list.
             if (notification != null)
             {
-                if (notification.BildirimTipi.Equals(1))
+                if (notification.BildirimTipi.Equals((int)Enums.BildirimTipleri.YeniToplanti))
                 {
                     TModel = sm.GetToplanti(notification.ToplantiId.Value);
                     if (TModel != null)
                     {
-                        GoTo(2);
+                        GoTo((int)GoTos.Selected);
                     }
                 }
             }
@@ -151,25 +151,25 @@ namespace GalriVio.Views
             // meeting type, so it loads no invitation list and no "Davetlisiniz" badges.
             switch (Page)
             {
-                case 0:
+                case (int)Enums.Pages.GenelToplantiListesi:
                     AllCongress = sm.GetToplantiModel().ToList();
                     ToplantiTuru = (int)ToplantiTipleri.FirmaToplantıları;
                     break;
 
                 // 1 => Firma Toplantıları
-                case 1:
+                case (int)Enums.Pages.BenimToplantilarım:
                     AllCongress = sm.GetToplantiModelByFirma(App.FirmaID,ToplantiTipleri.FirmaToplantıları).ToList();
                     ToplantiTuru = (int)ToplantiTipleri.FirmaToplantıları;
                     break;
 
                 //2 => Şirket Toplantıları
-                case 2:
+                case (int)Enums.Pages.ÜrünTanıtımToplantılarım:
                     AllCongress = sm.GetToplantiModelByFirma(App.FirmaID, ToplantiTipleri.SirketIciToplantilar).ToList();
                     ToplantiTuru = (int)ToplantiTipleri.SirketIciToplantilar;
                     break;
 
                 //5 => Beni Davet Ettiğim Toplantılar
-                case 5:
+                case (int)Enums.Pages.KullanicininKayitliOlduguToplantilar:
                     AllCongress = sm.UyeToplantiListesiAll(App.LoginedUser.SMMID).ToList().OrderByDescending(p => p.BaslangicTarihi).ToList();
                     break;
             }
@@ -358,7 +358,7 @@ namespace GalriVio.Views
 				VerticalOptions = LayoutOptions.FillAndExpand,
 			};
 
-			StackLayout TitleLabel = new StackLayout
+			StackLayout TitleAndDateStack = new StackLayout
 			{
 				VerticalOptions = LayoutOptions.CenterAndExpand,
 			};
@@ -485,10 +485,10 @@ namespace GalriVio.Views
             switch (Page)
             {
                 //Tüm Toplantılarda Davetli Kısmı Gizlenir
-                case 0:
+                case (int)Enums.Pages.GenelToplantiListesi:
                     InvitedPeopleLabel.IsVisible = false;
                     break;
-                case 1:
+                case (int)Enums.Pages.BenimToplantilarım:
                     InvitedPeopleLabel.IsVisible = true;
                     break;
             }
@@ -533,7 +533,7 @@ namespace GalriVio.Views
                 IsVisible = IsDavetli(tsm.ToplantiID)
             };
 
-            Label Huh = new Label
+            Label DavetlisinizLabel = new Label
             {
                 Text = "Davetlisiniz",
                 FontSize = P[5] / 2,
@@ -542,7 +542,7 @@ namespace GalriVio.Views
                 VerticalTextAlignment = TextAlignment.Center
             };
 
-            InvitedFit.Children.Add(Huh);
+            InvitedFit.Children.Add(DavetlisinizLabel);
             ControlAndComplementStack.Children.Add(InvitedFit);
 
 
@@ -559,10 +559,10 @@ namespace GalriVio.Views
             TitleNameControlStack.Children.Add(TitleStack);
             TitleNameControlStack.Children.Add(FavImageStack);
 
-            TitleLabel.Children.Add(TitleNameControlStack);
-            TitleLabel.Children.Add(DateAndSponsorInfoStack);
+            TitleAndDateStack.Children.Add(TitleNameControlStack);
+            TitleAndDateStack.Children.Add(DateAndSponsorInfoStack);
 
-            CongressTitleNameStack.Children.Add(TitleLabel);
+            CongressTitleNameStack.Children.Add(TitleAndDateStack);
             CongressTitleNameStack.Children.Add(FavStack);
             CongressTitleNameStack.Children.Add(ControlAndComplementStack);
 
@@ -592,7 +592,7 @@ namespace GalriVio.Views
 
                 StackLayout TempOuter = (StackLayout)s;
                 // This walks the cell tree exactly as AddCell builds it: outer, inner, title-name
-                // stack, title label, title/control row, title stack, whose last child is the
+                // stack, title-and-date stack, title/control row, title stack, whose last child is the
                 // title label. Reordering the Children.Add calls in AddCell breaks this lookup.
                 StackLayout TempFirst = ((StackLayout)TempOuter.Children[0]);
                 StackLayout TempSecond = ((StackLayout)TempFirst.Children[0]);
@@ -600,8 +600,7 @@ namespace GalriVio.Views
                 StackLayout TempFourth = (StackLayout)TempThird.Children[0];
                 StackLayout TempFifth = ((StackLayout)TempFourth.Children[0]);
                 Label CongressTitleFull = (Label)TempFifth.Children[TempFifth.Children.Count - 1];
-                string Title = CongressTitleFull.Text;
-                Console.WriteLine(Title);
+                Console.WriteLine(CongressTitleFull.Text);
                 // The meeting is found again by the cell's place in the shown list, because a cell
                 // can be reused by SetCell for a different meeting.
                 TModel = ShownCongress[CellStacks.IndexOf(CellStackOuter)];
@@ -610,7 +609,7 @@ namespace GalriVio.Views
 
                 switch (Page)
                 {
-                    case 5:
+                    case (int)Enums.Pages.KullanicininKayitliOlduguToplantilar:
                         // Only the invited-meetings page (5) passes the user's own invitation to
                         // the detail page; other pages pass null.
                         SecilenDavetli = TModel.DavetlerServiceModel.ToList().FirstOrDefault(p => p.DavetliID == usmid);
@@ -620,7 +619,7 @@ namespace GalriVio.Views
                         break;
                 }
 
-                GoTo(2);
+                GoTo((int)GoTos.Selected);
             };
             CellStackOuter.GestureRecognizers.Add(recognizerSelect);
 
@@ -722,12 +721,12 @@ namespace GalriVio.Views
             switch (Page)
             {
                 //Tüm Toplantılarda Davetli Kısmı Gizlenir
-                case 0:
+                case (int)Enums.Pages.GenelToplantiListesi:
                     InvitedPeopleLabels[ArrayNo].IsVisible = false;
                     break;
 
                     //Diğer Toplantılarda Gizlenmez
-                case 1:
+                case (int)Enums.Pages.BenimToplantilarım:
                     InvitedPeopleLabels[ArrayNo].Text = DavetliSayisiStringArranger(tsm.DavetliSayisi);
                     break;
             }
@@ -914,7 +913,7 @@ namespace GalriVio.Views
             {
                 App.ClickAnimation(ApplyFiltersButton, ApplyFiltersButton.BackgroundColor, "#2C3645");
                 Filter();
-                GoTo(0);
+                GoTo((int)GoTos.AllScientific);
             };
 
             ApplyFiltersButton.GestureRecognizers.Add(recognizer);
@@ -930,7 +929,7 @@ namespace GalriVio.Views
             recognizer = new TapGestureRecognizer();
             recognizer.Tapped += (s, e) =>
             {
-                GoTo(1);
+                GoTo((int)GoTos.Filters);
             };
             FilterImage.GestureRecognizers.Add(recognizer);
         }
@@ -983,9 +982,7 @@ namespace GalriVio.Views
 				OrderedList = OrderedList.Where(p => p.ToplantiSektoru == ToplantiSektoruFilter).ToList();
 			}
 
-            var ResultantCount = OrderedList.Count;
-
-            DisplayCongressNumberText(ResultantCount);
+            DisplayCongressNumberText(OrderedList.Count);
 
 
             var DisplayedList = OrderedList.OrderByDescending(p => p.KayitTarihi).Take(FilteredTakenNo).ToList();
@@ -1298,9 +1295,9 @@ namespace GalriVio.Views
         {
             // The parent of a box is its row. An emptied row is removed below so that the
             // three-per-row packing can start a fresh row.
-            var ControlStack = (StackLayout)ClickedStack.Parent;
+            var HorizontalStack = (StackLayout)ClickedStack.Parent;
 
-            ControlStack.Children.Remove(ClickedStack);
+            HorizontalStack.Children.Remove(ClickedStack);
 
             switch (FilterType)
             {
@@ -1338,28 +1335,28 @@ namespace GalriVio.Views
             }
 
             //Eğer Horizontal Stack Boşluk Kalırsa
-            if (ControlStack.Children.Count == 0)
+            if (HorizontalStack.Children.Count == 0)
             {
                 switch (FilterType)
                 {
                     case (int)FilterLists.Ulke:
-                        UlkelerFilterHorizontalStacks.Remove(ControlStack);
-                        AddedCountriesStack.Children.Remove(ControlStack);
+                        UlkelerFilterHorizontalStacks.Remove(HorizontalStack);
+                        AddedCountriesStack.Children.Remove(HorizontalStack);
                         break;
 
                     case (int)FilterLists.Ay:
-                        AylarFilterHorizontalStacks.Remove(ControlStack);
-                        AddedMonthsStack.Children.Remove(ControlStack);
+                        AylarFilterHorizontalStacks.Remove(HorizontalStack);
+                        AddedMonthsStack.Children.Remove(HorizontalStack);
                         break;
 
                     case (int)FilterLists.Yil:
-                        YillarFilterHorizontalStacks.Remove(ControlStack);
-                        AddedYearsStack.Children.Remove(ControlStack);
+                        YillarFilterHorizontalStacks.Remove(HorizontalStack);
+                        AddedYearsStack.Children.Remove(HorizontalStack);
                         break;
 
                     case (int)FilterLists.Brans:
-                        BranslarFilterHorizontalStacks.Remove(ControlStack);
-                        AddedBransStack.Children.Remove(ControlStack);
+                        BranslarFilterHorizontalStacks.Remove(HorizontalStack);
+                        AddedBransStack.Children.Remove(HorizontalStack);
                         break;
                 }
             }
@@ -1433,8 +1430,7 @@ namespace GalriVio.Views
                     {
                         return;
                     }
-                    Page pNew = new Selected(TModel, Page, ShownCongress,AllFavImagesInTheList,SecilenDavetli);
-                    await this.Navigation.PushModalAsync(pNew);
+                    await this.Navigation.PushModalAsync(new Selected(TModel, Page, ShownCongress,AllFavImagesInTheList,SecilenDavetli));
                     break;
             }
         }
