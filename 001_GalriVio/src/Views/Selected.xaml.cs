@@ -26,7 +26,7 @@ namespace GalriVio.Views
             // A meeting counts as streamable only when ToplantiTuru is 2 and ToplantiSekli is 2. A
             // null in either field means no stream or video button and no action from
             // YayiniIzleButtonClick.
-            YayinYapilacakTipteBirToplantimi = TModel.ToplantiTuru.HasValue && TModel.ToplantiTuru.Value.Equals(2) && TModel.ToplantiSekli.HasValue && TModel.ToplantiSekli.Value.Equals((byte)2);
+            YayinYapilacakTipteBirToplantimi = TModel.ToplantiTuru.HasValue && TModel.ToplantiTuru.Value.Equals((int)ToplantiServiceLib.ToplantiTipleri.ÜrünTanıtımToplantısı) && TModel.ToplantiSekli.HasValue && TModel.ToplantiSekli.Value.Equals((byte)2);
             AllCongress = AllCongressList;
             Page = ThePage;
             slm = new SQLiteManager();
@@ -44,20 +44,20 @@ namespace GalriVio.Views
             AddSelectionGestures();
             switch (Page)
             {
-                case 0:
+                case (int)Enums.Pages.GenelToplantiListesi:
                     InvitedStack.IsVisible = false;
                     break;
-                case 1:
+                case (int)Enums.Pages.BenimToplantilarım:
                     InvitedStack.IsVisible = true;
                     break;
-                case 2:
+                case (int)Enums.Pages.ÜrünTanıtımToplantılarım:
                     InvitedStack.IsVisible = true;
                     break;
                 // Modes 3 and 4 hide and disable the back image, so the page cannot be left
                 // through it. Opening the page in these modes also reports to the service that the
                 // invitation has been seen, so every visit sends that update again.
-                case 3:
-                case 4:
+                case (int)Enums.Pages.Davetlerim:
+                case (int)Enums.Pages.ToplantiKatilimi:
                     InvitedStack.IsVisible = true;
                     CloseDetailButton.IsVisible = false;
                     CloseDetailButton.IsEnabled = false;
@@ -102,29 +102,29 @@ namespace GalriVio.Views
 
             switch (Page)
             {
-                case 3:
+                case (int)Enums.Pages.Davetlerim:
                     ArrangeDaviyelerimDurumMesaji(SecilenDavetli.DavetiyeDurumu);
                     break;
-                case 4:
+                case (int)Enums.Pages.ToplantiKatilimi:
                     ArrangeToplantiKatilimiDurumMesaji(SecilenDavetli.ToplantiyaKatildimiKullaniciGirisi);
                     break;
             }
 
             switch (Page)
             {
-                case 1:
+                case (int)Enums.Pages.BenimToplantilarım:
                     ArrangeInvited();
                     break;
-                case 2:
+                case (int)Enums.Pages.ÜrünTanıtımToplantılarım:
                     ArrangeInvited();
                     break;
-                case 3:
+                case (int)Enums.Pages.Davetlerim:
                     ArrangeInvited();
                     break;
-                case 4:
+                case (int)Enums.Pages.ToplantiKatilimi:
                     ArrangeInvited();
                     break;
-                case 5:
+                case (int)Enums.Pages.KullanicininKayitliOlduguToplantilar:
                     ArrangeInvited();
                     break;
             }
@@ -144,13 +144,13 @@ namespace GalriVio.Views
         {
             switch (DavetiyeDurumuByte)
             {
-                case 1:
+                case (byte)Enums.DavetiyeDurumu.DavetiyeOnaylandı:
                     DavetiyeDurumu.Text = DavetiyeDurumuMesajlari[0];
                     break;
-                case 2:
+                case (byte)Enums.DavetiyeDurumu.DavetiyeReddedildi:
                     DavetiyeDurumu.Text = DavetiyeDurumuMesajlari[1];
                     break;
-                case 4:
+                case (byte)Enums.DavetiyeDurumu.DavetiyeGeriCekildi:
                     DavetiyeDurumu.Text = DavetiyeDurumuMesajlari[2];
                     break;
             }
@@ -197,10 +197,9 @@ namespace GalriVio.Views
         /// MessageString below zero is shown as included in the registration fee. For example, "-1"
         /// is shown as "Kayıt ücretine dahil", while "0" and "150" are shown as they are.
         /// </summary>
-        public void AddUserDetail(string TitleString, int DetailType, string[] Picker, string MessageString, string ExtraString, Color? ExtraStringColor, bool IsLink)
+        public void AddUserDetail(string TitleString, int DetailType, string[] PickerItems, string MessageString, string ExtraString, Color? ExtraStringColor, bool IsLink)
         {
             StackLayout FinalStack;
-            Label g;
             if (!string.IsNullOrEmpty(MessageString))
             {
                 float d = 0;
@@ -219,10 +218,10 @@ namespace GalriVio.Views
             FinalStack.Children.Add(TitleLabel);
 
             // With DetailType not 0, a label is always used, even when a picker list is given.
-            if (Picker == null || DetailType != 0)
+            if (PickerItems == null || DetailType != 0)
             {
                 
-                var NameLabel = new Label()
+                var MessageLabel = new Label()
                 {
                     Text = MessageString,
                     TextColor = Color.Black,
@@ -233,43 +232,42 @@ namespace GalriVio.Views
 
                 if (DetailType == 0)
                 {
-                    NameLabel.IsEnabled = true;
+                    MessageLabel.IsEnabled = true;
                 }
 
                 // The link opens on tap, and new Uri throws if MessageString is not an absolute
                 // URI.
                 if (IsLink)
                 {
-                    NameLabel.TextColor = Color.Blue;
+                    MessageLabel.TextColor = Color.Blue;
 
                     var gestureRecognizer = new TapGestureRecognizer();
                     gestureRecognizer.Tapped += (s, e) =>
                     {
                         Device.OpenUri(new Uri(MessageString));
                     };
-                    NameLabel.GestureRecognizers.Add(gestureRecognizer);
+                    MessageLabel.GestureRecognizers.Add(gestureRecognizer);
                 }
 
-                FinalStack.Children.Add(NameLabel);
+                FinalStack.Children.Add(MessageLabel);
             }
             else
             {
-                var doctorPicker = new CustomPicker()
+                var picker = new CustomPicker()
                 {
                     TextColor = Color.Black,
                     Opacity = 0.60f,
                     FontSize = (int)P[1]
                 };
 
-                for (int i = 0; i < Picker.Length; i++)
+                for (int i = 0; i < PickerItems.Length; i++)
                 {
-                    doctorPicker.Items.Add(Picker[i]);
+                    picker.Items.Add(PickerItems[i]);
                 }
                 // If MessageString is not among the items, IndexOf returns -1 and the picker is
                 // left with no selection.
-                int selectedIndex = doctorPicker.Items.IndexOf(MessageString);
-                doctorPicker.SelectedIndex = selectedIndex;
-                FinalStack.Children.Add(doctorPicker);
+                picker.SelectedIndex = picker.Items.IndexOf(MessageString);
+                FinalStack.Children.Add(picker);
             }
 
             var TheOutStack = new StackLayout { BackgroundColor = Color.White };
@@ -278,8 +276,7 @@ namespace GalriVio.Views
                 // ExtraStringColor must have a value whenever ExtraString is non-empty, otherwise
                 // .Value throws. The same rule applies in AddRow and AddUser.
                 var extralabel = new Label() { Text = ExtraString, TextColor = ExtraStringColor.Value, HorizontalOptions = LayoutOptions.EndAndExpand, VerticalOptions = LayoutOptions.EndAndExpand, Margin = new Thickness(0, 0, P[0], P[11] / 2) };
-                g = extralabel;
-                TheOutStack.Children.Add(g);
+                TheOutStack.Children.Add(extralabel);
             }
 
             TheOutStack.Children.Add(FinalStack);
@@ -293,7 +290,6 @@ namespace GalriVio.Views
         public void AddRow(string TitleString, string MessageString, string ExtraString, Color? ExtraStringColor, bool IsLink, bool IsLabel)
         {
             StackLayout FinalStack;
-            Label g;
             Label TitleLabel = new Label() { Text = TitleString, TextColor = Color.FromHex("#425877"), FontSize = P[3] };
 
             FinalStack = new StackLayout() { Padding = new Thickness(P[2]) };
@@ -303,7 +299,7 @@ namespace GalriVio.Views
 
             if (!IsLabel)
             {
-                var NameLabel = new Entry()
+                var MessageEntry = new Entry()
                 {
                     Text = MessageString,
                     TextColor = Color.Black,
@@ -313,21 +309,21 @@ namespace GalriVio.Views
 
                 if (IsLink)
                 {
-                    NameLabel.TextColor = Color.Blue;
+                    MessageEntry.TextColor = Color.Blue;
 
                     var gestureRecognizer = new TapGestureRecognizer();
                     gestureRecognizer.Tapped += (s, e) =>
                     {
                         Device.OpenUri(new Uri(MessageString));
                     };
-                    NameLabel.GestureRecognizers.Add(gestureRecognizer);
+                    MessageEntry.GestureRecognizers.Add(gestureRecognizer);
                 }
 
-                FinalStack.Children.Add(NameLabel);
+                FinalStack.Children.Add(MessageEntry);
             }
             else
             {
-                var lCustomerName = new Label
+                var MessageLabel = new Label
                 {
                     Text = MessageString,
                     TextColor = Color.Black,
@@ -339,25 +335,24 @@ namespace GalriVio.Views
                 // Adresi and Toplantı Duyuru Linki rely on this.
                 if (IsLink)
                 {
-                    lCustomerName.TextColor = Color.Blue;
+                    MessageLabel.TextColor = Color.Blue;
 
                     var gestureRecognizer = new TapGestureRecognizer();
                     gestureRecognizer.Tapped += (s, e) =>
                     {
                         Device.OpenUri(new Uri(MessageString));
                     };
-                    lCustomerName.GestureRecognizers.Add(gestureRecognizer);
+                    MessageLabel.GestureRecognizers.Add(gestureRecognizer);
                 }
 
-                FinalStack.Children.Add(lCustomerName);
+                FinalStack.Children.Add(MessageLabel);
             }
 
 
             if (!string.IsNullOrEmpty(ExtraString))
             {
                 var extralabel = new Label() { Text = ExtraString, TextColor = ExtraStringColor.Value, HorizontalOptions = LayoutOptions.EndAndExpand, VerticalOptions = LayoutOptions.EndAndExpand, Margin = new Thickness(0, 0, P[0], P[11] / 2) };
-                g = extralabel;
-                TheOutStack.Children.Add(g);
+                TheOutStack.Children.Add(extralabel);
             }
 
             TheOutStack.Children.Add(FinalStack);
@@ -371,9 +366,8 @@ namespace GalriVio.Views
         /// </summary>
         public void AddUser(int DavetliIndex, string TitleString, string MessageString, string ExtraString, Color? ExtraStringColor)
         {
-            Label g;
             Label TitleLabel = new Label() { Text = TitleString, TextColor = Color.Black, Opacity = 0.6, FontSize = P[2], HorizontalOptions= LayoutOptions.Start};
-            Label CustomerName = new Label() { Text = MessageString, TextColor = Color.FromHex("#425877"), FontSize = P[5] / 2, HorizontalOptions = LayoutOptions.Start };
+            Label MessageLabel = new Label() { Text = MessageString, TextColor = Color.FromHex("#425877"), FontSize = P[5] / 2, HorizontalOptions = LayoutOptions.Start };
 
             StackLayout titleStackLeft = new StackLayout { Orientation = StackOrientation.Horizontal, HorizontalOptions=LayoutOptions.FillAndExpand };
 
@@ -385,22 +379,21 @@ namespace GalriVio.Views
             if (!string.IsNullOrEmpty(ExtraString))
             {
                 var extralabel = new Label() { Text = ExtraString, TextColor = ExtraStringColor.Value, HorizontalOptions = LayoutOptions.EndAndExpand, VerticalOptions = LayoutOptions.Start, Margin = new Thickness(0, 0, P[0], P[11] / 2) };
-                g = extralabel;
-                titleStackLeft.Children.Add(g);
+                titleStackLeft.Children.Add(extralabel);
             }
 
             OuterStack.Children.Add(titleStackLeft);
-            OuterStack.Children.Add(CustomerName);
+            OuterStack.Children.Add(MessageLabel);
             StackBackground.Children.Add(OuterStack);
 
-            var TapToAddFav = new TapGestureRecognizer();
-            TapToAddFav.Tapped += (s, e) =>
+            var TapToOpenDavetli = new TapGestureRecognizer();
+            TapToOpenDavetli.Tapped += (s, e) =>
             {
                 SelectedDavetliIndex = DavetliIndex;
                 PressedOnDavetli(TitleString);
             };
 
-            StackBackground.GestureRecognizers.Add(TapToAddFav);
+            StackBackground.GestureRecognizers.Add(TapToOpenDavetli);
 
             CongressAllInvitedStack.Children.Add(StackBackground);
         }
@@ -482,7 +475,7 @@ namespace GalriVio.Views
             // so DavetEdenFirmaID must have a value.
             if (SecilenDavetli != null)
             {
-                if (Page.Equals(3))
+                if (Page.Equals((int)Enums.Pages.Davetlerim))
                 {
                     if (YayinYapilacakTipteBirToplantimi)
                     {
@@ -530,16 +523,16 @@ namespace GalriVio.Views
             string GreenHex = "#62C74D", RedHex = "#D72C2C";
             switch (Page)
             {
-                case 3:
+                case (int)Enums.Pages.Davetlerim:
                     // Accept and decline are offered only while the invitation status is 0.
-                    if (SecilenDavetli.DavetiyeDurumu == 0)
+                    if (SecilenDavetli.DavetiyeDurumu == (byte)Enums.DavetiyeDurumu.DavetiyeGonderildi)
                     {
                         KatilmaButtons.Add(AddButtonToStack(AddingStack, "Katılacağım", GreenHex, "#FFFFFF", P[3], true, 3));
                         KatilmaButtons.Add(AddButtonToStack(AddingStack, "Katılmayacağım", RedHex, "#FFFFFF", P[3], true, 4));
                     }
                     AddButtonToStack(AddingStack, "Mesaj Gönder", "#FF8700", "#FFFFFF", P[3], true, 7);
                     break;
-                case 4:
+                case (int)Enums.Pages.ToplantiKatilimi:
                     // The attended and not-attended buttons stay until the user's answer matches
                     // what the company recorded. For example, if the user says true and the
                     // company says false, the buttons are offered again.
@@ -583,7 +576,7 @@ namespace GalriVio.Views
             }
             string ForDavetli="Katildi";
             Color ForColor=Color.White;
-            var _uyeciSMMID = App.LoginedUser;
+            var LoginedUser = App.LoginedUser;
 
             for (int i = 0; i < SelectedDavetlerServiceModel.Count; i++)
             {
@@ -616,12 +609,12 @@ namespace GalriVio.Views
                             }
                         }
 
-                        if (_uyeciSMMID != null && !string.IsNullOrEmpty(ForDavetli))
+                        if (LoginedUser != null && !string.IsNullOrEmpty(ForDavetli))
                         {
                             // For the logged-in user's own row, a Turkish second-person suffix is
                             // added, turning "Katildi" into "Katildinız". Gray "Belirsiz" entries
                             // are not changed.
-                            if ((SelectedDavetlerServiceModel[i].DavetliID.Equals(_uyeciSMMID.SMMID)) && !ForDavetli.Equals("Belirsiz"))
+                            if ((SelectedDavetlerServiceModel[i].DavetliID.Equals(LoginedUser.SMMID)) && !ForDavetli.Equals("Belirsiz"))
                             {
                                 ForDavetli += "nız";
                             }
@@ -633,11 +626,11 @@ namespace GalriVio.Views
                         // will attend, 2 means will not, and anything else is unknown.
                         switch (SelectedDavetlerServiceModel[i].DavetiyeDurumu)
                         {
-                            case 1:
+                            case (byte)Enums.DavetiyeDurumu.DavetiyeOnaylandı:
                                 ForDavetli = "Katilacak";
                                 ForColor = Color.LimeGreen;
                                 break;
-                            case 2:
+                            case (byte)Enums.DavetiyeDurumu.DavetiyeReddedildi:
                                 ForDavetli = "Katilmayacak";
                                 ForColor = Color.Red;
                                 break;
@@ -647,9 +640,9 @@ namespace GalriVio.Views
                                 break;
                         }
 
-                        if (_uyeciSMMID != null && !string.IsNullOrEmpty(ForDavetli))
+                        if (LoginedUser != null && !string.IsNullOrEmpty(ForDavetli))
                         {
-                            if ((SelectedDavetlerServiceModel[i].DavetliID.Equals(_uyeciSMMID.SMMID)) && !ForDavetli.Equals("Belirsiz"))
+                            if ((SelectedDavetlerServiceModel[i].DavetliID.Equals(LoginedUser.SMMID)) && !ForDavetli.Equals("Belirsiz"))
                             {
                                 ForDavetli += "sınız";
                             }
@@ -768,32 +761,32 @@ namespace GalriVio.Views
             StackLayout TapRec;
             TapRec = new StackLayout { BackgroundColor = Color.FromHex(ButtonBackground) };
 
-            var addFavGestureRecognizer = new TapGestureRecognizer();
+            var gestureRecognizer = new TapGestureRecognizer();
             switch (EventNumber)
             {
                 case 0:
-                    addFavGestureRecognizer.Tapped += AddFavouritesOnSelectedEvent;
+                    gestureRecognizer.Tapped += AddFavouritesOnSelectedEvent;
                     break;
                 case 3:
-                    addFavGestureRecognizer.Tapped += KatilacagimEvent;
+                    gestureRecognizer.Tapped += KatilacagimEvent;
                     break;
                 case 4:
-                    addFavGestureRecognizer.Tapped += KatilmayacagimEvent;
+                    gestureRecognizer.Tapped += KatilmayacagimEvent;
                     break;
                 case 5:
-                    addFavGestureRecognizer.Tapped += KatildimEvent;
+                    gestureRecognizer.Tapped += KatildimEvent;
                     break;
                 case 6:
-                    addFavGestureRecognizer.Tapped += KatilmadimEvent;
+                    gestureRecognizer.Tapped += KatilmadimEvent;
                     break;
                 case 7:
-                    addFavGestureRecognizer.Tapped += MesajGonderEvent;
+                    gestureRecognizer.Tapped += MesajGonderEvent;
                     break;
                 case 8:
-                    addFavGestureRecognizer.Tapped += YayiniIzleEvent;
+                    gestureRecognizer.Tapped += YayiniIzleEvent;
                     break;
             }
-            TapRec.GestureRecognizers.Add(addFavGestureRecognizer);
+            TapRec.GestureRecognizers.Add(gestureRecognizer);
 
 
             StackLayout TheButtonStack = new StackLayout { Padding = P[2] };
@@ -837,7 +830,7 @@ namespace GalriVio.Views
 
 
             var CongressInfoStackGestured = new TapGestureRecognizer();
-            if (Page != 0)
+            if (Page != (int)Enums.Pages.GenelToplantiListesi)
             {
                 CongressInfoStackGestured.Tapped += (s, e) =>
                 {
@@ -1179,9 +1172,9 @@ namespace GalriVio.Views
             {
                 await DisplayAlert("Tebrikler", "İşlem başarılı", "Harika!");
                 HideAndDisableKatilmaButtons();
-                byte davetiyedurum= 1;
+                byte davetiyedurum= (byte)Enums.DavetiyeDurumu.DavetiyeOnaylandı;
                 if (!IsKatilacagim)
-                    davetiyedurum = 2;
+                    davetiyedurum = (byte)Enums.DavetiyeDurumu.DavetiyeReddedildi;
                 // The person panel is rebuilt from the invitation, so it offers no second answer.
                 SecilenDavetli.DavetiyeDurumu = davetiyedurum;
                 ArrangeDaviyelerimDurumMesaji(davetiyedurum);
