@@ -11,7 +11,7 @@ namespace GalriVio
     /// </summary>
     public class CheckDatas
     {
-        public string CheckPasaportNo(string SicilNo)
+        public string CheckPasaportNo(string PasaportNo)
         {
             return "";
         }
@@ -30,8 +30,7 @@ namespace GalriVio
             }
 
             long TcKimlikNo = 0;
-            bool res = long.TryParse(TC, NumberStyles.None, CultureInfo.InvariantCulture, out TcKimlikNo);
-            if (res == false)
+            if (long.TryParse(TC, NumberStyles.None, CultureInfo.InvariantCulture, out TcKimlikNo) == false)
             {
                 return "TC Kimlik Numaranızın son 4 hanesi sadece sayı olmalıdır.";
             }

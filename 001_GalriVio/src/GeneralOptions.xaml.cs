@@ -53,7 +53,7 @@ namespace GalriVio
                     }
                 case GeneralOptionsMaster.ThePageDetail.KayitliOlduğumToplantilar:
                     {
-                        Detail = new NavigationPage(new AllScientificCongresses(5,notification)) {
+                        Detail = new NavigationPage(new AllScientificCongresses((int)Enums.Pages.KullanicininKayitliOlduguToplantilar,notification)) {
                             Title = "Kayıtlı Olduğum Toplantılar"
                         };
                         break;

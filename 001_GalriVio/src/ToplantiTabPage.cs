@@ -44,8 +44,8 @@ namespace GalriVio
             }
             // The first argument selects the list shown: 0 for all scientific meetings, 2 for
             // product-promotion meetings.
-            AllScientificCongresses AllBilimsel = new AllScientificCongresses(0, null) { Title = "Tüm Bilimsel Toplantılar" };
-            AllScientificCongresses ForSelectedCompany = new AllScientificCongresses(2, null) { Title = "Ürün Tanıtım Toplantılarım" };
+            AllScientificCongresses AllBilimsel = new AllScientificCongresses((int)Enums.Pages.GenelToplantiListesi, null) { Title = "Tüm Bilimsel Toplantılar" };
+            AllScientificCongresses ForSelectedCompany = new AllScientificCongresses((int)Enums.Pages.ÜrünTanıtımToplantılarım, null) { Title = "Ürün Tanıtım Toplantılarım" };
             NavigationPage A = new NavigationPage(AllBilimsel) { Title = "Tüm Bilimsel Toplantılar" };
             NavigationPage B = new NavigationPage(ForSelectedCompany) { Title = "Ürün Tanıtım Toplantıları" };
             // Icons and bar colours are set per navigation page only on iOS and macOS.

@@ -15,7 +15,7 @@ namespace GalriVio.Views
         ServiceManager sm = new ServiceManager();
         UyelerServiceModel usm;
         ObservableCollection<DavetiyelerimModel> TumDavetiyelerim = new ObservableCollection<DavetiyelerimModel>();
-        int ToplantiTuru = 1;
+        int ToplantiTuru = (int)ToplantiTipleri.BilimselToplanti;
         /// <summary>
         /// Page of the signed-in member's invitations. The flag picks the meeting type (true gives
         /// 1, false gives 2), and PageDetail picks open invitations or the feedback window after
@@ -30,7 +30,7 @@ namespace GalriVio.Views
             // When no one is signed in, GetDavetiyelerim returns early and the list stays empty.
             usm = App.LoginedUser;
             if (!IsBilimselToplanti)
-                ToplantiTuru = 2;
+                ToplantiTuru = (int)ToplantiTipleri.ÜrünTanıtımToplantısı;
 
             GetDavetiyelerim();
 
@@ -77,7 +77,7 @@ namespace GalriVio.Views
                     // The first invitation whose DavetliID equals the member's SMMID becomes
                     // SecilenDavetli. The rows below read it, so each meeting is expected to hold
                     // one for this member.
-                    if (item.DavetliID.HasValue && item.DavetliID.HasValue && item.DavetliID.Value == usm.SMMID)
+                    if (item.DavetliID.HasValue && item.DavetliID.Value == usm.SMMID)
                     {
                         p.ToplantiDegerBilgileriServiceModel.SecilenDavetli = item;
                         break;
@@ -88,7 +88,7 @@ namespace GalriVio.Views
                     case GeneralOptionsMaster.ThePageDetail.Davetiyeler:
                         switch (p.ToplantiDegerBilgileriServiceModel.SecilenDavetli.DavetiyeDurumu)
                         {
-                            case 1:
+                            case (byte)Enums.DavetiyeDurumu.DavetiyeOnaylandı:
                                 KullaniciCevabi = "(Katılacağım)";
                                 // The reason text is only kept for status 4, where the invitation
                                 // was withdrawn, and cleared for the others so the red label stays
@@ -96,12 +96,12 @@ namespace GalriVio.Views
                                 p.ToplantiDegerBilgileriServiceModel.SecilenDavetli.DavetiyeGeriCekmeSebebi = "";
                                 LabelColor = Color.LimeGreen;
                                 break;
-                            case 2:
+                            case (byte)Enums.DavetiyeDurumu.DavetiyeReddedildi:
                                 KullaniciCevabi = "(Katılmayacağım)";
                                 p.ToplantiDegerBilgileriServiceModel.SecilenDavetli.DavetiyeGeriCekmeSebebi = "";
                                 LabelColor = Color.Red;
                                 break;
-                            case 4:
+                            case (byte)Enums.DavetiyeDurumu.DavetiyeGeriCekildi:
                                 LabelColor = Color.Red;
                                 KullaniciCevabi = "(Davetiyeniz Geri Çekildi)";
                                 break;
@@ -169,11 +169,11 @@ namespace GalriVio.Views
 
             // Action type 3 opens the details for an open invitation, and 4 for attendance
             // feedback.
-            int IslemTuru = 3;
+            int IslemTuru = (int)Enums.Pages.Davetlerim;
             switch (PageDetail)
             {
                 case GeneralOptionsMaster.ThePageDetail.ToplantiKatilimi:
-                    IslemTuru = 4;
+                    IslemTuru = (int)Enums.Pages.ToplantiKatilimi;
                     break;
             }
 

@@ -20,7 +20,7 @@ namespace GalriVio.Views
         Xamarin.Forms.Color GunRengi;
         double MesajBalonBoyuMargin = 250;
         DateTime LatestDate = new DateTime();
-        int RefreshMessagePerSecond = 15;
+        int RefreshMessageIntervalSeconds = 15;
         /// <summary>
         /// How often the page was left; a poll that was waiting then stops, and showing the page
         /// again starts a new one.
@@ -80,8 +80,6 @@ namespace GalriVio.Views
                
                 Mesajlar.ForEach(p =>
                 {
-                    var PostTime = p.MesajTarihi.Value;
-
                     if (!p.MesajTarihi.Value.Date.Equals(LatestDate.Date))
                     {
                         LatestDate = p.MesajTarihi.Value.Date;
@@ -212,10 +210,10 @@ namespace GalriVio.Views
                 Silindimi =false
             };
             StackLayout SentMessage;
-            var SubscribeResults = sm.AddDavetMesajlasmaMesaj(MessageObject, SecilenDavet.ToplantiAdi, SecilenDavet.ToplantiID.Value, true);
+            var SendResult = sm.AddDavetMesajlasmaMesaj(MessageObject, SecilenDavet.ToplantiAdi, SecilenDavet.ToplantiID.Value, true);
             // Code 1 is taken as a successful send. Any other code shows a red error bubble in
             // place of the message text.
-            if (SubscribeResults.Code == 1)
+            if (SendResult.Code == 1)
             {
                 SentMessage = MesajBalonuEkle(KullaniciAdi, MessageText, DateTime.Now, true);
                 MesajIDs.Add(MessageObject.MesajID);
@@ -240,10 +238,10 @@ namespace GalriVio.Views
         public async void RefreshMessages()
         {
            // Waiting here and then calling GetAndArrangeMesajlar, which calls this method again,
-           // forms the polling loop: one fetch every RefreshMessagePerSecond seconds, so 15 gives
+           // forms the polling loop: one fetch every RefreshMessageIntervalSeconds seconds, so 15 gives
            // 15000 ms between checks. The loop stops when the page is left while it waits.
            int Ayrilma = AyrilmaSayisi;
-           await Task.Delay(RefreshMessagePerSecond * 1000);
+           await Task.Delay(RefreshMessageIntervalSeconds * 1000);
             if (Ayrilma != AyrilmaSayisi)
                 return;
             GetAndArrangeMesajlar(true);
