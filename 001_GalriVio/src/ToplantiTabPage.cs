@@ -46,22 +46,22 @@ namespace GalriVio
             // product-promotion meetings.
             AllScientificCongresses AllBilimsel = new AllScientificCongresses((int)Enums.Pages.GenelToplantiListesi, null) { Title = "Tüm Bilimsel Toplantılar" };
             AllScientificCongresses ForSelectedCompany = new AllScientificCongresses((int)Enums.Pages.ÜrünTanıtımToplantılarım, null) { Title = "Ürün Tanıtım Toplantılarım" };
-            NavigationPage A = new NavigationPage(AllBilimsel) { Title = "Tüm Bilimsel Toplantılar" };
-            NavigationPage B = new NavigationPage(ForSelectedCompany) { Title = "Ürün Tanıtım Toplantıları" };
+            NavigationPage AllBilimselNavigation = new NavigationPage(AllBilimsel) { Title = "Tüm Bilimsel Toplantılar" };
+            NavigationPage ForSelectedCompanyNavigation = new NavigationPage(ForSelectedCompany) { Title = "Ürün Tanıtım Toplantıları" };
             // Icons and bar colours are set per navigation page only on iOS and macOS.
             if (Device.RuntimePlatform.Equals(Device.iOS) || Device.RuntimePlatform.Equals(Device.macOS))
             {
-                A.Icon = "InfinityWhite.png";
-                A.BarBackgroundColor = Color.FromHex("#4d607b");
-                A.BarTextColor = Color.White;
-                B.Icon = "ProductWhite.png";
-                B.BarBackgroundColor = Color.FromHex("#4d607b");
-                B.BarTextColor = Color.White;
+                AllBilimselNavigation.Icon = "InfinityWhite.png";
+                AllBilimselNavigation.BarBackgroundColor = Color.FromHex("#4d607b");
+                AllBilimselNavigation.BarTextColor = Color.White;
+                ForSelectedCompanyNavigation.Icon = "ProductWhite.png";
+                ForSelectedCompanyNavigation.BarBackgroundColor = Color.FromHex("#4d607b");
+                ForSelectedCompanyNavigation.BarTextColor = Color.White;
             }
 
             // The order of adding sets the tab order.
-            this.Children.Add(A);
-            this.Children.Add(B);
+            this.Children.Add(AllBilimselNavigation);
+            this.Children.Add(ForSelectedCompanyNavigation);
 
         }
     }

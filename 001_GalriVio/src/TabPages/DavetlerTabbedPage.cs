@@ -54,7 +54,7 @@ namespace GalriVio.TabPages
 
             // The bool chooses the meeting kind, true for the scientific tab and false for the
             // product presentation tab.
-            Xamarin.Forms.ContentPage tp = new Davetiyelerim(true, PageDetail) { Title = Title1 };
+            Davetiyelerim tp = new Davetiyelerim(true, PageDetail) { Title = Title1 };
             Davetiyelerim tp2 = new Davetiyelerim(false, PageDetail) { Title = Title2 };
 
             // Each page sits in its own NavigationPage so each tab keeps its own navigation stack.
@@ -62,7 +62,7 @@ namespace GalriVio.TabPages
             NavigationPage np2 = new NavigationPage(tp2) { Title = Title2 };
 
             // Tab icons and bar colors are set only on iOS and macOS.
-            if (Device.RuntimePlatform.Equals("iOS") || Device.RuntimePlatform.Equals("macOS"))
+            if (Device.RuntimePlatform.Equals(Device.iOS) || Device.RuntimePlatform.Equals(Device.macOS))
             {
                 np1.Icon = "InfinityWhite.png";
                 np1.BarBackgroundColor = Color.FromHex("#4d607b");

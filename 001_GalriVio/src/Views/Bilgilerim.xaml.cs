@@ -1016,7 +1016,6 @@ namespace GalriVio.Views
                 if (IlcePicker.IsEnabled && IlcePicker.Items.Count > 1) //bazı ile ilçe bilgileri olmamasına rağmen item countları 1 oluyor. Localdeki kaydında da null olarak kayıtlı. bu yüzden false dönebiliyor.
                 {
                     DYm.Mesaj = "Doktorluk başvurusu yapmak için ilçe belirtin.";
-                    DYm.Mesaj = "Doktorluk başvurusu yapmak için ilçe belirtin.";
                     return DYm;
                 }
             }

@@ -88,8 +88,6 @@ namespace GalriVio.Views
                         LoginedMemberDetails.SMMUzmanlik = (App.Professions[RegisterUzmanlikSelectedIndex].ID);
                     if (RegisterYandalSelectedIndex >= 0)
                         LoginedMemberDetails.SMMUzmanlik2 = (App.Professions[RegisterYandalSelectedIndex].ID);
-                    if (RegisterYandalSelectedIndex >= 0)
-                        LoginedMemberDetails.SMMUzmanlik2 = (App.Professions[RegisterYandalSelectedIndex].ID);
                     LoginedMemberDetails.SMMTCNo = RegisterTCNo;
                     LoginedMemberDetails.SMMSicilNo = RegisterSicilNo;
                     // The Uyruk typed by the user is never sent. This field is always set to the

@@ -30,8 +30,7 @@ namespace GalriVio.Views
 		}
 		public void GetMesajlarim()
 		{
-            List<DavetlerMesajlasmaListeServiceModel> gelenMesajlar = new List<DavetlerMesajlasmaListeServiceModel>();
-			gelenMesajlar = sm.GetTumMesajlar(usm.SMMID).ToList();
+            List<DavetlerMesajlasmaListeServiceModel> gelenMesajlar = sm.GetTumMesajlar(usm.SMMID).ToList();
 			MesajlarList = new ObservableCollection<DavetlerMesajlasmaListeServiceModel>(gelenMesajlar);
 			Mesajlar.ItemsSource = MesajlarList;
         }
